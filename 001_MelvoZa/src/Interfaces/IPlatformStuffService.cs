@@ -1,0 +1,10 @@
+/*
+ * Narrower platform contract that supplies only the base URL.
+ */
+namespace MelvoZa.Interfaces
+{
+    public interface IPlatformStuffService
+    {
+        string GetBaseUrl();
+    }
+}

@@ -1,0 +1,99 @@
+using Acr.UserDialogs;
+using MelvoZa.Interfaces;
+using MelvoZa.Models;
+using GarbeVex.Mobile.Managers;
+using ReactiveUI;
+using ReactiveUI.Fody.Helpers;
+using System;
+using System.Reactive;
+using System.Reactive.Linq;
+using System.Threading.Tasks;
+using Xamarin.Forms;
+using Autofac;
+using Syncfusion.XForms.Buttons;
+using FFImageLoading.Forms;
+using FFImageLoading.Transformations;
+using MelvoZa.Utilities;
+using static GarbeVex.Mobile.Managers.SucursalManager;
+
+namespace MelvoZa.ViewModels
+{
+    public class ManicuristaViewModel : BaseViewModel, IManicuristaViewModel
+    {
+        private IManicuristaProxy ManicuristaProxy;
+
+
+        public delegate void CalcListViewHeigthHandler2(object sender, int itemsCount);
+        public event CalcListViewHeigthHandler2 CalcListViewHeigth;
+
+        public ReactiveCommand<Unit, ManicuristaManager.PerfilManicurista> GetManicurista { get; }
+        private readonly ObservableAsPropertyHelper<ManicuristaManager.PerfilManicurista> manicurista;
+        public ManicuristaManager.PerfilManicurista Manicurista => manicurista.Value;
+
+
+
+
+
+        public ManicuristaViewModel(ISettingsService settingsService,
+                                 ISettingsFactory settingsFactory,
+                                 IDefaultsFactory defaultsFactory,
+                                 IPlatformStuffService platformStuffService,
+                                 ManicuristaItem manicuristaItem,
+                                 string sucursal) : base(settingsService, settingsFactory, defaultsFactory)
+        {
+            ManicuristaProxy = App.Container.Resolve<IManicuristaProxy>();
+            GetManicurista = ReactiveCommand.CreateFromTask(GetManicuristaAsync, this.WhenAnyValue(
+                x => x.IsBusy,
+                x => x.ShowingErrors,
+                (isb, se) => !isb && !se));
+
+            GetManicurista.IsExecuting.ToProperty(this, x => x.IsBusy, out isBusy);
+            manicurista = GetManicurista.ToProperty(this, x => x.Manicurista, on: RxApp.MainThreadScheduler);
+            
+            GetManicurista.ThrownExceptions.Subscribe(async ex =>
+            {
+                ShowingErrors = true;
+                Console.WriteLine(ex.Message);
+                UserDialogs.Instance.Alert(ex.Message, "Error", "Aceptar");
+                ShowingErrors = false;
+            });
+            //Timer
+            var refreshDataTimer = TimeSpan.FromSeconds(30);
+            Observable.Timer(refreshDataTimer, refreshDataTimer).Select((time) =>
+            {
+                return Unit.Default;
+            }).ObserveOn(RxApp.MainThreadScheduler).InvokeCommand(this, x => x.GetManicurista);
+
+
+
+            CurrentManicurista = manicuristaItem;
+            Sucursal = sucursal;
+
+            Title = "Manicurista";
+            Greeting = "Manicurista";
+
+
+        }
+
+        public async Task<ManicuristaManager.PerfilManicurista> GetManicuristaAsync()
+        {
+           
+            var r = await ManicuristaProxy.GetManicurista(CurrentManicurista.Id, CurrentManicurista.SessionManicuristaId);
+            CalcListViewHeigth?.Invoke(this, r.Portafolio.Count);
+            return r;
+        }
+        public ManicuristaItem CurrentManicurista
+        {
+            get => currentManicurista;
+            set => this.RaiseAndSetIfChanged(ref currentManicurista, value);
+        }
+        ManicuristaItem currentManicurista;
+
+        public string Sucursal
+        {
+            get => sucursal;
+            set => this.RaiseAndSetIfChanged(ref sucursal, value);
+        }
+        string sucursal;
+    }
+}

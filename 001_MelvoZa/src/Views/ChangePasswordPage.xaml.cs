@@ -1,0 +1,83 @@
+using Autofac;
+using MelvoZa.Interfaces;
+using MelvoZa.ViewModels;
+using GarbeVex.Mobile.Managers;
+using ReactiveUI;
+using ReactiveUI.Validation.Extensions;
+using ReactiveUI.XamForms;
+using System.Reactive.Disposables;
+using System.Runtime.CompilerServices;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace MelvoZa.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class ChangePasswordPage : ContentPageBase<ChangePasswordViewModel>, IChangePasswordPage
+    {
+        public delegate void SetReturnDataEventHandler(object source, ClienteManager.Cliente args);
+        public event SetReturnDataEventHandler SetReturnData;
+        public ChangePasswordPage(string email)
+        {
+            InitializeComponent();
+
+            ViewModel = (ChangePasswordViewModel)App.Container.Resolve<IChangePasswordViewModel>(new NamedParameter("email", email));
+
+            this.WhenActivated(disposables =>
+            {
+                this.OneWayBind(ViewModel, vm => vm.Title, x => x.Title).DisposeWith(disposables);
+                this.OneWayBind(ViewModel, vm => vm.Title, x => x.lbTitle.Text).DisposeWith(disposables);
+                this.OneWayBind(ViewModel, vm => vm.Greeting, x => x.Greetings.Text).DisposeWith(disposables);
+                this.BindCommand(ViewModel, vm => vm.ChangePasswordCommand, x => x.ChangePasswordButton).DisposeWith(disposables);
+
+                txCode.Completed += (s, e) =>
+                {
+                    txPassword.Focus();
+                };
+
+                txPassword.Completed += (s, e) =>
+                {
+                    txPasswordConfirm.Focus();
+                };
+
+                txPasswordConfirm.Completed += async (s, e) =>
+                {
+                    txPasswordConfirm.Unfocus();
+                };
+
+                this.BindValidation(this.ViewModel,
+                vm => vm.CodeRule,
+                view => view.codeLayout.ErrorText)
+                .DisposeWith(disposables);
+
+                this.BindValidation(this.ViewModel,
+                vm => vm.PassRule,
+                view => view.passwordLayout.ErrorText)
+                .DisposeWith(disposables);
+
+                this.BindValidation(this.ViewModel,
+                vm => vm.PassConfirmRule,
+                view => view.passwordConfirmLayout.ErrorText)
+                .DisposeWith(disposables);
+            });
+        }
+
+        private void ToolbarItem_Clicked(object sender, System.EventArgs e)
+        {
+            MessagingCenter.Send<IContentPageBase>(this, "ShowMenu");
+        }
+
+        private void StackLayout_SizeChanged(object sender, System.EventArgs e)
+        {
+            var stack = sender as StackLayout;
+            int design = Device.Idiom == TargetIdiom.Phone ? 40 : 80;
+            if (stack.Width > 0)
+            {
+                int fontSize = 21;
+                lbTitle.FontSize = (stack.Width - design) / fontSize;
+                fontSize = 30;
+                Greetings.FontSize = (stack.Width - design) / fontSize;
+            }
+        }
+    }
+}

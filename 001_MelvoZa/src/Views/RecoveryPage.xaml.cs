@@ -1,0 +1,86 @@
+using System;
+using System.Reactive.Disposables;
+using Acr.UserDialogs;
+using Autofac;
+using MelvoZa.Interfaces;
+using MelvoZa.ViewModels;
+using GarbeVex.Mobile.Managers;
+using ReactiveUI;
+using ReactiveUI.Validation.Extensions;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace MelvoZa.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class RecoveryPage : ContentPageBase<RecoveryViewModel>, IRecoveryPage
+    {
+        public delegate void SetReturnDataEventHandler(object source, ClienteManager.Cliente args);
+        public event SetReturnDataEventHandler SetReturnData;
+
+        public RecoveryPage()
+        {
+            InitializeComponent();
+            ViewModel = App.Container.Resolve<IRecoveryViewModel>() as RecoveryViewModel;
+
+            this.WhenActivated(disposables =>
+            {
+                this.OneWayBind(ViewModel, vm => vm.Title, x => x.Title)
+                .DisposeWith(disposables);
+                this.OneWayBind(ViewModel, vm => vm.Title, x => x.lbTitle.Text)
+                .DisposeWith(disposables);
+                this.OneWayBind(ViewModel, vm => vm.Greeting, x => x.Greetings.Text)
+                .DisposeWith(disposables);
+
+                this.BindCommand(ViewModel, vm => vm.RecoveryCommand, x => x.RecoveryButton)
+                .DisposeWith(disposables);
+
+                this.BindCommand(ViewModel, vm => vm.CodeCommand, x => x.CodeButton)
+                .DisposeWith(disposables);
+
+                txCorreo.Completed += (s, e) =>
+                {
+                    RecoveryButton.Focus();
+                };
+
+                this.BindValidation(ViewModel, vm => vm.Correo, view => view.correoLayout.ErrorText)
+                .DisposeWith(disposables);
+
+                MessagingCenter.Subscribe<IRecoveryViewModel, bool>(this, "RecoveryResult", async (sender, args) => {
+
+                    if(args)
+                    {
+                        await Navigation.PushAsync((ChangePasswordPage)App.Container.Resolve<IChangePasswordPage>(new NamedParameter("email", ViewModel.Correo)));
+
+                    }
+                    else
+                    {
+                        await UserDialogs.Instance.AlertAsync("Ha ocurrido un error en el servidor. Favor de intentarlo mas tarde.", "Error de Servidor", "Continuar");
+                    }
+                    
+                });
+            });
+        }
+
+        private void ToolbarItem_Clicked(object sender, EventArgs e)
+        {
+            MessagingCenter.Send((IContentPageBase)this, "ShowMenu");
+        }
+
+        private void StackLayout_SizeChanged(object sender, EventArgs e)
+        {
+            StackLayout stack = sender as StackLayout;
+
+            int sizeDivisor = Xamarin.Forms.Device.Idiom == TargetIdiom.Phone ? 50 : 100;
+
+            if (stack.Width > 0)
+            {
+                int fonttitle = 14;
+                lbTitle.FontSize = (stack.Width - sizeDivisor) / fonttitle;
+                fonttitle = 25;
+                Greetings.FontSize = (stack.Width - sizeDivisor) / fonttitle;
+            }
+
+        }
+    }
+}
