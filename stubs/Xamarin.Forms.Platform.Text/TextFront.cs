@@ -163,6 +163,13 @@ namespace Xamarin.Forms.Platform.Text
                 if (sheet.Destruction != null) s.Lines.Add("[destruction] " + sheet.Destruction);
                 if (sheet.Cancel != null) s.Lines.Add("[cancel] " + sheet.Cancel);
             }
+            else if (dialogs.FirstOrDefault() is PromptArguments prompt)
+            {
+                s.Lines.Add("--- prompt: " + prompt.Title + " ---");
+                if (!string.IsNullOrEmpty(prompt.Message)) s.Lines.Add(OneLine(prompt.Message));
+                s.Lines.Add("[accept] " + prompt.Accept + " (type the text)");
+                s.Lines.Add("[cancel] " + prompt.Cancel);
+            }
             return s;
         }
 
@@ -393,6 +400,11 @@ namespace Xamarin.Forms.Platform.Text
                 if (choice == null && !Is(line, "cancel") && !Is(line, "no")) throw new ArgumentException("answer a number or a button");
                 dialogs.RemoveAt(0);
                 sheet.SetResult(choice ?? sheet.Cancel);
+            }
+            else if (dialogs[0] is PromptArguments prompt)
+            {
+                dialogs.RemoveAt(0);
+                prompt.SetResult(Is(line, prompt.Cancel) || Is(line, "cancel") ? null : line);
             }
         }
     }

@@ -25,7 +25,7 @@ namespace Xamarin.Forms.Platform.Text
         static readonly List<(long due, long seq, TimeSpan interval, Func<bool> callback)> timers = new List<(long, long, TimeSpan, Func<bool>)>();
         static readonly Stopwatch clock = Stopwatch.StartNew();
         static readonly object subscriber = new object();
-        static readonly List<object> dialogs = new List<object>(); // AlertArguments / ActionSheetArguments, UI thread only
+        static readonly List<object> dialogs = new List<object>(); // AlertArguments / ActionSheetArguments / PromptArguments, UI thread only
         static Thread uiThread;
         static long timerSeq, lastActivity;
         static int asyncOps, httpInFlight;
@@ -50,6 +50,7 @@ namespace Xamarin.Forms.Platform.Text
             DependencyService.Register<ISystemResourcesProvider, TextSystemResources>();
             MessagingCenter.Subscribe<Page, AlertArguments>(subscriber, Page.AlertSignalName, (p, a) => Post(() => dialogs.Add(a)));
             MessagingCenter.Subscribe<Page, ActionSheetArguments>(subscriber, Page.ActionSheetSignalName, (p, a) => Post(() => dialogs.Add(a)));
+            MessagingCenter.Subscribe<Page, PromptArguments>(subscriber, Page.PromptSignalName, (p, a) => Post(() => dialogs.Add(a)));
             DiagnosticListener.AllListeners.Subscribe(new HttpWatch());
         }
 
