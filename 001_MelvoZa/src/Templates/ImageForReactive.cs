@@ -42,7 +42,7 @@ namespace MelvoZa.Templates
 			this.WhenActivated(
 				disposables =>
 				{
-					this.OneWayBind(ViewModel, vm => vm.IconSource, view => view.ffimg.Source, converter: imgConverter)
+					this.OneWayBind(ViewModel, vm => vm.IconSource, view => view.ffimg.Source, vmToViewConverterOverride: imgConverter)
 						.DisposeWith(disposables);
 
 				});

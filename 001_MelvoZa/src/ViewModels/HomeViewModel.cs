@@ -11,7 +11,7 @@ using MelvoZa.Interfaces;
 using GarbeVex.Mobile.Managers;
 using ReactiveUI;
 using Xamarin.Forms;
-using static GarbeVex.Mobile.Managers.SucursalManager;
+using GarbeVex.Mobile.Managers.SucursalManager;
 
 namespace MelvoZa.ViewModels
 {
@@ -34,7 +34,7 @@ namespace MelvoZa.ViewModels
                 x => x.ShowingErrors,
                 (isb, se) => !isb && !se));
             GetTiempos.IsExecuting.ToProperty(this, x => x.IsBusy, out isBusy);
-            tiempos = GetTiempos.ToProperty(this, x => x.Tiempos, on: RxApp.MainThreadScheduler);
+            tiempos = GetTiempos.ToProperty(this, x => x.Tiempos, scheduler: RxApp.MainThreadScheduler);
 
             GetTiempos.ThrownExceptions.Subscribe(async ex =>
             {

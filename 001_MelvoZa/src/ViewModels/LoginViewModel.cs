@@ -11,6 +11,7 @@ using FFImageLoading.Forms;
 using FFImageLoading.Transformations;
 using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
+using ReactiveUI.Validation.Extensions;
 using ReactiveUI.Validation.Helpers;
 using Syncfusion.XForms.Buttons;
 using Xamarin.Forms;

@@ -14,7 +14,7 @@ using Syncfusion.XForms.Buttons;
 using FFImageLoading.Forms;
 using FFImageLoading.Transformations;
 using MelvoZa.Utilities;
-using static GarbeVex.Mobile.Managers.SucursalManager;
+using GarbeVex.Mobile.Managers.SucursalManager;
 
 namespace MelvoZa.ViewModels
 {
@@ -48,7 +48,7 @@ namespace MelvoZa.ViewModels
                 (isb, se) => !isb && !se));
 
             GetManicurista.IsExecuting.ToProperty(this, x => x.IsBusy, out isBusy);
-            manicurista = GetManicurista.ToProperty(this, x => x.Manicurista, on: RxApp.MainThreadScheduler);
+            manicurista = GetManicurista.ToProperty(this, x => x.Manicurista, scheduler: RxApp.MainThreadScheduler);
             
             GetManicurista.ThrownExceptions.Subscribe(async ex =>
             {

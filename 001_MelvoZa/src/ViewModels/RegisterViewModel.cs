@@ -105,7 +105,7 @@ namespace MelvoZa.ViewModels
                 }
 
                 return Unit.Default;
-            }, this.WhenAnyValue(x => x.ValidRegistry, valid => valid));
+            }, this.WhenAnyValue(x => x.ValidRegistry, (bool valid) => valid));
             this.RegistrarCommand.IsExecuting.ToProperty(this, x => x.IsBusy, out isBusy);
             this.RegistrarCommand.ThrownExceptions.Subscribe(ex =>
             {

@@ -26,6 +26,7 @@ namespace MelvoZa.Views
             InitializeComponent();
             _settingsService = (SettingsService)App.Container.Resolve<ISettingsService>(); 
             _settingsFactory = (SettingsFactory)App.Container.Resolve<ISettingsFactory>();
+            ViewModel = (HelpViewModel)App.Container.Resolve<IHelpViewModel>();
 
             this.WhenActivated(disposables => {
                 this.OneWayBind(ViewModel, vm => vm.Title, x => x.Title)

@@ -1,0 +1,9 @@
+/*
+ * The change-password view model as App.SetupIOC registers it and its page resolves it.
+ */
+namespace MelvoZa.Interfaces
+{
+    public interface IChangePasswordViewModel
+    {
+    }
+}

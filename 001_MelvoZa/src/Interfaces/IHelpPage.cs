@@ -1,0 +1,9 @@
+/*
+ * The Help page as App.SetupIOC registers it and the app resolves it.
+ */
+namespace MelvoZa.Interfaces
+{
+    public interface IHelpPage
+    {
+    }
+}

@@ -1,0 +1,9 @@
+/*
+ * The image-editor view model as App.SetupIOC registers it and its page resolves it.
+ */
+namespace MelvoZa.Interfaces
+{
+    public interface IImageEditorViewModel
+    {
+    }
+}

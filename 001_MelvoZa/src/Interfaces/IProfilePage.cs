@@ -1,0 +1,9 @@
+/*
+ * The Profile page as App.SetupIOC registers it and the app resolves it.
+ */
+namespace MelvoZa.Interfaces
+{
+    public interface IProfilePage
+    {
+    }
+}

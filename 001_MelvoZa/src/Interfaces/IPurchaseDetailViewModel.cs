@@ -1,0 +1,9 @@
+/*
+ * The purchase-detail view model as App.SetupIOC registers it and its page resolves it.
+ */
+namespace MelvoZa.Interfaces
+{
+    public interface IPurchaseDetailViewModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+/*
+ * The Servicios view model as App.SetupIOC registers it and its page resolves it.
+ */
+namespace MelvoZa.Interfaces
+{
+    public interface IServiciosViewModel
+    {
+    }
+}
