@@ -1,6 +1,6 @@
 // Stand-in for ReactiveUI.XamForms (not served here): Xamarin.Forms pages and views that are
 // IViewFor<TViewModel>, with a ViewModel bindable property kept in step with BindingContext.
-// Their static constructors make the registrations (Registrations.cs) once.
+// Their static constructors make the registrations (PlatformRegistrations.cs) once.
 using ReactiveUI;
 using Xamarin.Forms;
 
@@ -13,7 +13,7 @@ namespace ReactiveUI.XamForms
             nameof(ViewModel), typeof(TViewModel), typeof(ReactiveContentPage<TViewModel>),
             propertyChanged: (b, o, n) => b.BindingContext = n);
 
-        static ReactiveContentPage() => Registrations.EnsureRegistered();
+        static ReactiveContentPage() => PlatformRegistrations.EnsureRegistered();
 
         public TViewModel ViewModel
         {
@@ -41,7 +41,7 @@ namespace ReactiveUI.XamForms
             nameof(ViewModel), typeof(TViewModel), typeof(ReactiveContentView<TViewModel>),
             propertyChanged: (b, o, n) => b.BindingContext = n);
 
-        static ReactiveContentView() => Registrations.EnsureRegistered();
+        static ReactiveContentView() => PlatformRegistrations.EnsureRegistered();
 
         public TViewModel ViewModel
         {
@@ -70,7 +70,7 @@ namespace ReactiveUI.XamForms
             nameof(ViewModel), typeof(TViewModel), typeof(ReactiveMasterDetailPage<TViewModel>),
             propertyChanged: (b, o, n) => b.BindingContext = n);
 
-        static ReactiveMasterDetailPage() => Registrations.EnsureRegistered();
+        static ReactiveMasterDetailPage() => PlatformRegistrations.EnsureRegistered();
 
         public TViewModel ViewModel
         {

@@ -2,7 +2,7 @@ using GarbeVexServer;
 using Microsoft.AspNetCore.Builder;
 using Xunit;
 
-namespace GarbeVex.Mobile.Managers.Tests
+namespace MelvoZa.Tests
 {
     /// <summary>Runs the stand-in GarbeVex server in this process for the tests (the hosts and certificate
     /// setting of stubs/GarbeVexServer/setup-host.sh must be made first).</summary>

@@ -2,10 +2,11 @@ using System.Collections.ObjectModel;
 using GarbeVex.Mobile.Managers.AlmacenManager;
 using GarbeVex.Mobile.Managers.EncuestaManager;
 using GarbeVex.Mobile.Managers.ProductoManager;
+using GarbeVex.Mobile.Managers;
 using Xunit;
 using Trabajos = GarbeVex.Mobile.Managers.TrabajoManager;
 
-namespace GarbeVex.Mobile.Managers.Tests
+namespace MelvoZa.Tests
 {
     /// <summary>The library's jobs, each through its proxy or client against the stand-in server.</summary>
     [Collection("server")]

@@ -1,4 +1,5 @@
-// Stand-in for ReactiveUI.XamForms' platform registrations, made once when this assembly is first
+// Stand-in for ReactiveUI.XamForms' platform registrations (not named Registrations: ReactiveUI would
+// try to create a class of that name itself), made once when this assembly is first
 // used (its module initializer, and the reactive pages' static constructors): the activation
 // fetcher, and a main thread scheduler that runs its work through Device.BeginInvokeOnMainThread.
 using System.Reactive.Concurrency;
@@ -9,9 +10,9 @@ using Xamarin.Forms;
 
 namespace ReactiveUI.XamForms
 {
-    public static class Registrations
+    public static class PlatformRegistrations
     {
-        static Registrations()
+        static PlatformRegistrations()
         {
             RxApp.MainThreadScheduler = new SynchronizationContextScheduler(new FormsMainThread(), false);
             Locator.CurrentMutable.RegisterConstant(new ActivationForViewFetcher(), typeof(IActivationForViewFetcher));
