@@ -124,7 +124,8 @@ namespace Xamarin.Forms.Platform.Text
         }
 
         /// <summary>How long the app must be quiet before the next input line is taken.</summary>
-        public static TimeSpan SettleTime { get; set; } = TimeSpan.FromMilliseconds(500);
+        public static TimeSpan SettleTime { get; set; } =
+            TimeSpan.FromMilliseconds(int.TryParse(Environment.GetEnvironmentVariable("TEXT_FRONT_SETTLE_MS"), out int ms) ? ms : 500);
 
         /// <summary>The longest wait for quiet before the next input line is taken anyway.</summary>
         public static TimeSpan MaxWait { get; set; } = TimeSpan.FromSeconds(30);

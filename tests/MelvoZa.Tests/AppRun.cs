@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Text.RegularExpressions;
 
 namespace MelvoZa.Tests
@@ -7,22 +8,20 @@ namespace MelvoZa.Tests
     {
         public static string NewDataFolder() => Directory.CreateTempSubdirectory("melvoza").FullName;
 
-        /// <summary>Returns the screens the text front printed, the commands echoed between them.</summary>
+        /// <summary>Starts the app's start program in a process of its own (as a phone starts the app) on the
+        /// data folder, types the commands and returns what the text front printed.</summary>
         public static string Run(string dataFolder, params string[] commands)
         {
-            Environment.SetEnvironmentVariable("MELVOZA_DATA", dataFolder);
-            Xamarin.Forms.Platform.Text.TextPlatform.SettleTime = TimeSpan.FromSeconds(2);
-            var output = new StringWriter();
-            Exception error = null;
-            var ui = new Thread(() =>
-            {
-                try { MelvoZa.Start.Program.Run(new StringReader(string.Join("\n", commands) + "\n"), output); }
-                catch (Exception e) { error = e; }
-            });
-            ui.Start();
-            if (!ui.Join(TimeSpan.FromMinutes(2))) throw new TimeoutException(output.ToString());
-            if (error != null) throw error;
-            return output.ToString();
+            string start = Path.Combine(AppContext.BaseDirectory.Replace(Path.Combine("tests", "MelvoZa.Tests"), Path.Combine("001_MelvoZa", "Start")), "MelvoZa.Start.dll");
+            var info = new ProcessStartInfo("dotnet", start) { RedirectStandardInput = true, RedirectStandardOutput = true, UseShellExecute = false };
+            info.Environment["MELVOZA_DATA"] = dataFolder;
+            info.Environment["TEXT_FRONT_SETTLE_MS"] = "1500";
+            using var app = Process.Start(info);
+            var output = app.StandardOutput.ReadToEndAsync();
+            foreach (string command in commands) app.StandardInput.WriteLine(command);
+            app.StandardInput.Close();
+            if (!app.WaitForExit(TimeSpan.FromMinutes(2))) { app.Kill(); throw new TimeoutException(output.Result); }
+            return output.Result;
         }
 
         /// <summary>The last screen printed after the command, or before any command when none is named.</summary>
