@@ -375,8 +375,8 @@ namespace GarbeVexServer.Services
     {
         public TrabajoService(Store store) : base(store) { }
 
-        public ObservableCollection<JM.Trabajo> GetPendientes(string almacen) => Jobs(j => j.Branch == BranchOf(almacen).Id && j.Status == JobStatus.Pending);
-        public ObservableCollection<JM.Trabajo> GetTerminados(string almacen) => Jobs(j => j.Branch == BranchOf(almacen).Id && j.Status == JobStatus.Finished);
+        public ObservableCollection<JM.Trabajo> GetPendientes(string almacen) => BranchJobs(almacen, JobStatus.Pending);
+        public ObservableCollection<JM.Trabajo> GetTerminados(string almacen) => BranchJobs(almacen, JobStatus.Finished);
         public ObservableCollection<JM.Trabajo> GetTrabajosManicurista(string manicurista) => Jobs(j => j.Manicurist == manicurista && j.Status == JobStatus.Pending);
 
         public JM.Trabajo GetTrabajoProceso(string manicurista)
@@ -466,6 +466,15 @@ namespace GarbeVexServer.Services
             if (!store.Customers.Any(c => c.Id == cliente)) throw Error($"Cliente {cliente} no existe");
             store.Jobs.Add(new Job { JobId = store.NextJobId(), Customer = cliente, Manicurist = store.Manicurist(manicurista).Id,
                 Branch = BranchOf(sucursal).Id, Services = services, Minutes = minutes, Status = JobStatus.Pending });
+        }
+
+        ObservableCollection<JM.Trabajo> BranchJobs(string almacen, JobStatus status)
+        {
+            lock (store.Lock)
+            {
+                string branch = BranchOf(almacen).Id;
+                return Jobs(j => j.Branch == branch && j.Status == status);
+            }
         }
 
         ObservableCollection<JM.Trabajo> Jobs(Func<Job, bool> where)

@@ -16,7 +16,9 @@ namespace GarbeVexServer
     {
         const string Tempuri = "http://tempuri.org/";
         static readonly MessageVersion Version = MessageVersion.Soap12WSAddressing10;
-        static readonly Assembly Contracts = typeof(GarbeVex.Mobile.Managers.ClienteAppProxy).Assembly;
+        static readonly Dictionary<string, Type> Contracts = typeof(GarbeVex.Mobile.Managers.ClienteAppProxy).Assembly.GetTypes()
+            .Where(t => t.IsInterface && t.GetCustomAttribute<ServiceContractAttribute>() != null)
+            .ToDictionary(t => t.Name.Substring(1), StringComparer.OrdinalIgnoreCase);
         readonly Dictionary<string, object> services;
 
         public SoapDispatcher(Store store)
@@ -56,17 +58,15 @@ namespace GarbeVexServer
 
         Message Invoke(string service, string action, Message request)
         {
-            Type contract = Contracts.GetTypes().FirstOrDefault(t => t.IsInterface && t.Name == "I" + service
-                && t.GetCustomAttribute<ServiceContractAttribute>() != null)
-                ?? throw new InvalidOperationException($"Unknown service {service}");
+            if (!Contracts.TryGetValue(service, out Type contract) || !services.TryGetValue(service, out object impl))
+                throw new InvalidOperationException($"Unknown service {service}");
             MethodInfo begin = contract.GetMethods().FirstOrDefault(m => m.GetCustomAttribute<OperationContractAttribute>()?.Action == action)
                 ?? throw new InvalidOperationException($"Unknown action {action}");
             string op = begin.Name.Substring("Begin".Length);
             Type resultType = contract.GetMethod("End" + op).ReturnType;
-            ParameterInfo[] parameters = begin.GetParameters().Take(begin.GetParameters().Length - 2).ToArray();
+            ParameterInfo[] parameters = begin.GetParameters().SkipLast(2).ToArray(); // callback, asyncState
 
             object[] args = ReadArguments(request, parameters);
-            object impl = services[service];
             MethodInfo method = impl.GetType().GetMethod(op) ?? throw new InvalidOperationException($"{service}.{op} is not served");
             object result = method.Invoke(impl, args);
             string replyAction = begin.GetCustomAttribute<OperationContractAttribute>().ReplyAction;

@@ -1,7 +1,7 @@
 // Stand-in for ReactiveUI.XamForms' platform registrations (not named Registrations: ReactiveUI would
-// try to create a class of that name itself), made once when this assembly is first
-// used (its module initializer, and the reactive pages' static constructors): the activation
-// fetcher, and a main thread scheduler that runs its work through Device.BeginInvokeOnMainThread.
+// try to create a class of that name itself), made once when this assembly is first used (its module
+// initializer): the activation fetcher, and a main thread scheduler that runs its work through
+// Device.BeginInvokeOnMainThread.
 using System.Reactive.Concurrency;
 using System.Runtime.CompilerServices;
 using System.Threading;

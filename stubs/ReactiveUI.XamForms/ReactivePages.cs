@@ -1,6 +1,6 @@
 // Stand-in for ReactiveUI.XamForms (not served here): Xamarin.Forms pages and views that are
 // IViewFor<TViewModel>, with a ViewModel bindable property kept in step with BindingContext.
-// Their static constructors make the registrations (PlatformRegistrations.cs) once.
+// The registrations (PlatformRegistrations.cs) are made when this assembly is first used.
 using ReactiveUI;
 using Xamarin.Forms;
 
@@ -12,8 +12,6 @@ namespace ReactiveUI.XamForms
         public static readonly BindableProperty ViewModelProperty = BindableProperty.Create(
             nameof(ViewModel), typeof(TViewModel), typeof(ReactiveContentPage<TViewModel>),
             propertyChanged: (b, o, n) => b.BindingContext = n);
-
-        static ReactiveContentPage() => PlatformRegistrations.EnsureRegistered();
 
         public TViewModel ViewModel
         {
@@ -41,8 +39,6 @@ namespace ReactiveUI.XamForms
             nameof(ViewModel), typeof(TViewModel), typeof(ReactiveContentView<TViewModel>),
             propertyChanged: (b, o, n) => b.BindingContext = n);
 
-        static ReactiveContentView() => PlatformRegistrations.EnsureRegistered();
-
         public TViewModel ViewModel
         {
             get => (TViewModel)GetValue(ViewModelProperty);
@@ -69,8 +65,6 @@ namespace ReactiveUI.XamForms
         public static readonly BindableProperty ViewModelProperty = BindableProperty.Create(
             nameof(ViewModel), typeof(TViewModel), typeof(ReactiveMasterDetailPage<TViewModel>),
             propertyChanged: (b, o, n) => b.BindingContext = n);
-
-        static ReactiveMasterDetailPage() => PlatformRegistrations.EnsureRegistered();
 
         public TViewModel ViewModel
         {
