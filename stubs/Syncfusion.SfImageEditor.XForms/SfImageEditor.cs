@@ -1,6 +1,6 @@
 // Stand-in for Syncfusion.SfImageEditor.XForms (not served here): SfImageEditor as a plain
-// ContentView showing its Source in an Image. There are no editing tools (ToolbarSettings is
-// kept without behaviour). Save (the front end's save) raises ImageSaving with the current
+// ContentView showing its Source in an Image, with a toolbar (shown as ToolbarSettings says) that
+// has only the save button; there are no editing tools. Save raises ImageSaving with the current
 // image's bytes, read from a stream or file image source; nothing else is saved.
 using System;
 using System.IO;
@@ -15,13 +15,17 @@ namespace Syncfusion.SfImageEditor.XForms
             BindableProperty.Create(nameof(Source), typeof(ImageSource), typeof(SfImageEditor), null);
         public static readonly BindableProperty ToolbarSettingsProperty =
             BindableProperty.Create(nameof(ToolbarSettings), typeof(ToolbarSettings), typeof(SfImageEditor), null,
-                defaultValueCreator: b => new ToolbarSettings());
+                defaultValueCreator: b => new ToolbarSettings(),
+                propertyChanged: (b, o, n) => ((SfImageEditor)b).saveButton.IsVisible = ((ToolbarSettings)n)?.IsVisible ?? false);
+
+        readonly Button saveButton = new Button { Text = "Save", StyleId = "Save" };
 
         public SfImageEditor()
         {
             var image = new Image();
             image.SetBinding(Image.SourceProperty, new Binding(nameof(Source), source: this));
-            Content = image;
+            saveButton.Clicked += (sender, e) => Save();
+            Content = new StackLayout { Children = { saveButton, image } };
         }
 
         public event EventHandler<ImageSavingEventArgs> ImageSaving;

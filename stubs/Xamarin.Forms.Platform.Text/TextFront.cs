@@ -1,5 +1,5 @@
 // Stand-in for the Xamarin.Forms platform (renderers): the plain text front. It prints the page on
-// screen (labels, entries, buttons, tappable views, list rows, toolbar items, a waiting dialog) whenever
+// screen (labels, entries, pickers, buttons, tappable views, list rows, toolbar items, a waiting dialog) whenever
 // that text changes and after each command, sends Appearing/Disappearing to the pages as they come on
 // and off screen, and runs the commands read from the input (see Run), one line each, on the UI thread.
 using System;
@@ -231,6 +231,13 @@ namespace Xamarin.Forms.Platform.Text
                 Add(s, indent, new Item { Kind = "button", Name = NameOf(e), Text = text, View = e, Act = () => click.Invoke(e, null) }, OneLine(text));
                 return;
             }
+            if (e is Picker picker)
+            {
+                var options = picker.Items.Select((x, i) => (i + 1) + ": " + x);
+                Add(s, indent, new Item { Kind = "picker", Name = NameOf(e) ?? "picker" + ++s.Entries, View = e },
+                    OneLine(picker.SelectedIndex < 0 ? "" : picker.Items[picker.SelectedIndex]) + " (" + string.Join(", ", options) + ")");
+                return;
+            }
             if (e is InputView input)
             {
                 Add(s, indent, new Item { Kind = "entry", Name = NameOf(e) ?? "entry" + ++s.Entries, View = e }, OneLine(input.Text));
@@ -359,10 +366,15 @@ namespace Xamarin.Forms.Platform.Text
                     case "dtap": Find("row", i => i.Name == arg).Act2(); break;
                     case "toolbar": Find("toolbar", i => Is(i.Name, arg) || Is(Path.GetFileNameWithoutExtension(i.Name), arg)).Act(); break;
                     case "type":
+                    case "pick":
                         int cut = arg.IndexOf(' ');
                         string name = cut < 0 ? arg : arg.Substring(0, cut), text = cut < 0 ? "" : arg.Substring(cut + 1);
                         arg = name;
-                        ((InputView)Find("entry", i => Is(i.Name, name)).View).Text = text;
+                        if (word == "type") { ((InputView)Find("entry", i => Is(i.Name, name)).View).Text = text; break; }
+                        var picker = (Picker)Find("picker", i => Is(i.Name, name)).View;
+                        int chosen = int.TryParse(text, out int n) ? n - 1 : picker.Items.ToList().FindIndex(x => Is(x, text));
+                        if (chosen < 0 || chosen >= picker.Items.Count) throw new ArgumentException("no option '" + text + "' in " + name);
+                        picker.SelectedIndex = chosen;
                         break;
                     case "back":
                         var modals = app.NavigationProxy.ModalStack;
@@ -371,7 +383,7 @@ namespace Xamarin.Forms.Platform.Text
                         else app.MainPage?.SendBackButtonPressed();
                         break;
                     case "quit": quitting = true; break;
-                    default: throw new ArgumentException("unknown command (menu, tap, press, type, row, dtap, toolbar, back, quit)");
+                    default: throw new ArgumentException("unknown command (menu, tap, press, type, pick, row, dtap, toolbar, back, quit)");
                 }
             }
             catch (Exception e)

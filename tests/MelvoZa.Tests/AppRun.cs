@@ -9,12 +9,14 @@ namespace MelvoZa.Tests
         public static string NewDataFolder() => Directory.CreateTempSubdirectory("melvoza").FullName;
 
         /// <summary>Starts the app's start program in a process of its own (as a phone starts the app) on the
-        /// data folder, types the commands and returns what the text front printed.</summary>
+        /// data folder, types the commands and returns what the text front printed. The camera and gallery
+        /// give the data folder's photo.png.</summary>
         public static string Run(string dataFolder, params string[] commands)
         {
             string start = Path.Combine(AppContext.BaseDirectory.Replace(Path.Combine("tests", "MelvoZa.Tests"), Path.Combine("001_MelvoZa", "Start")), "MelvoZa.Start.dll");
             var info = new ProcessStartInfo("dotnet", start) { RedirectStandardInput = true, RedirectStandardOutput = true, UseShellExecute = false };
             info.Environment["MELVOZA_DATA"] = dataFolder;
+            info.Environment["MELVOZA_PHOTO"] = Path.Combine(dataFolder, "photo.png");
             info.Environment["TEXT_FRONT_SETTLE_MS"] = "1500";
             using var app = Process.Start(info);
             var output = app.StandardOutput.ReadToEndAsync();

@@ -46,16 +46,22 @@ namespace MelvoZa.Tests
             var purchase = await proxy.GetPurchase(ana.AccessToken, "p1");
             Assert.Equal(430m, purchase.Total);
             Assert.Equal(2, purchase.Items.Count);
-            Assert.Equal(new[] { false, true }, purchase.Feedbacks.Select(f => f.AllowDelete));
+            Assert.False(purchase.Feedbacks.Single(f => f.Owner == "MileNex Bar").AllowDelete);
+            Assert.True(purchase.Feedbacks.Single(f => f.Comments == "Me encantaron").AllowDelete);
 
+            // The app's tests comment on Ana's purchases too: count from what is there.
+            int comments = (await proxy.GetFeedbacks(ana.AccessToken, "p2")).Count;
             Assert.True(await proxy.AddFeedback(ana.AccessToken, "p2", "Muy bien"));
-            var feedback = Assert.Single(await proxy.GetFeedbacks(ana.AccessToken, "p2"));
+            var feedbacks = await proxy.GetFeedbacks(ana.AccessToken, "p2");
+            Assert.Equal(comments + 1, feedbacks.Count);
+            var feedback = feedbacks.OrderBy(f => f.Id).Last();
             Assert.Equal("Ana Lopez", feedback.Owner);
             Assert.True(await proxy.DelFeedback(ana.AccessToken, feedback.Id.ToString()));
-            Assert.Empty(await proxy.GetFeedbacks(ana.AccessToken, "p2"));
+            Assert.Equal(comments, (await proxy.GetFeedbacks(ana.AccessToken, "p2")).Count);
 
+            int evidences = (await proxy.GetEvidences(ana.AccessToken, "p2")).Count;
             Assert.True(await proxy.AddEvidence(ana.AccessToken, "p2", new byte[] { 9 }));
-            Assert.Single(await proxy.GetEvidences(ana.AccessToken, "p2"));
+            Assert.Equal(evidences + 1, (await proxy.GetEvidences(ana.AccessToken, "p2")).Count);
             Assert.False(await proxy.DelEvidence(ana.AccessToken, "none"));
         }
 
