@@ -4,6 +4,7 @@
 // and off screen, and runs the commands read from the input (see Run), one line each, on the UI thread.
 using System;
 using System.Collections;
+using System.Globalization;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -238,6 +239,11 @@ namespace Xamarin.Forms.Platform.Text
                     OneLine(picker.SelectedIndex < 0 ? "" : picker.Items[picker.SelectedIndex]) + " (" + string.Join(", ", options) + ")");
                 return;
             }
+            if (e is DatePicker date)
+            {
+                Add(s, indent, new Item { Kind = "entry", Name = NameOf(e) ?? "date" + ++s.Entries, View = e }, date.Date.ToString("yyyy-MM-dd"));
+                return;
+            }
             if (e is InputView input)
             {
                 Add(s, indent, new Item { Kind = "entry", Name = NameOf(e) ?? "entry" + ++s.Entries, View = e }, OneLine(input.Text));
@@ -370,7 +376,13 @@ namespace Xamarin.Forms.Platform.Text
                         int cut = arg.IndexOf(' ');
                         string name = cut < 0 ? arg : arg.Substring(0, cut), text = cut < 0 ? "" : arg.Substring(cut + 1);
                         arg = name;
-                        if (word == "type") { ((InputView)Find("entry", i => Is(i.Name, name)).View).Text = text; break; }
+                        if (word == "type")
+                        {
+                            var entry = Find("entry", i => Is(i.Name, name)).View;
+                            if (entry is DatePicker dp) dp.Date = DateTime.ParseExact(text, "yyyy-MM-dd", CultureInfo.InvariantCulture);
+                            else ((InputView)entry).Text = text;
+                            break;
+                        }
                         var picker = (Picker)Find("picker", i => Is(i.Name, name)).View;
                         int chosen = int.TryParse(text, out int n) ? n - 1 : picker.Items.ToList().FindIndex(x => Is(x, text));
                         if (chosen < 0 || chosen >= picker.Items.Count) throw new ArgumentException("no option '" + text + "' in " + name);

@@ -145,6 +145,16 @@ namespace MelvoZa.Tests
             Assert.StartsWith("=== LoginPage ===", AppRun.Screen(output, "Continuar"));
             Assert.Contains(server.Store.Customers, c => c.Email == email && c.Type == 2);
 
+            string dated = $"bea{Guid.NewGuid():N}@example.com";
+            output = AppRun.Run(AppRun.NewDataFolder(), Then(form, "type txCorreo beatriz.soto", "type txPasswordConfirm clave124",
+                $"type txCorreo {dated}", "type txPasswordConfirm clave1", "type dpBirthdate 1990-05-17", "press RegisterButton", "Continuar"));
+            Assert.Contains("[entry txCorreo] beatriz.soto\nIntroduzca un email valido.", AppRun.Screen(output, "type txPasswordConfirm clave124"));
+            Assert.Contains("[entry txPasswordConfirm] clave124\nLas contraseñas deben coincidir.", AppRun.Screen(output, "type txPasswordConfirm clave124"));
+            Assert.DoesNotMatch("Introduzca un email valido|Las contraseñas deben coincidir", AppRun.Screen(output, "type txPasswordConfirm clave1"));
+            Assert.DoesNotContain("Omitir fecha de nacimiento", output);
+            Assert.Contains("--- alert: Registro Exitoso ---", output);
+            Assert.Contains(server.Store.Customers, c => c.Email == dated && c.Birthday == new DateTime(1990, 5, 17));
+
             string used = AppRun.Run(AppRun.NewDataFolder(), Then(form, "type txCorreo ana@example.com", "press RegisterButton", "Continuar"));
             string error = AppRun.Screen(used, "Continuar");
             Assert.Contains("El correo ya ha sido registrado anteriormente.", error);
