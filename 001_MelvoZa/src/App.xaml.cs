@@ -142,7 +142,7 @@ namespace MelvoZa
             }
             catch(Exception ex)
             {
-
+                throw;
             }
 
         }
@@ -287,7 +287,7 @@ namespace MelvoZa
             }
             catch(Exception ex)
             {
-
+                throw;
             }
         }
 

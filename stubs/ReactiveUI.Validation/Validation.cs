@@ -120,6 +120,23 @@ namespace ReactiveUI.Validation.Extensions
             return rule;
         }
 
+        /// <summary>Adds a rule on one property whose validity an observable gives, e.g. one that
+        /// follows two properties.</summary>
+        public static ValidationHelper ValidationRule<TViewModel, TViewModelProp>(
+            this TViewModel viewModel,
+            Expression<Func<TViewModel, TViewModelProp>> viewModelProperty,
+            IObservable<bool> viewModelObservable,
+            string message)
+            where TViewModel : IReactiveObject, IValidatableViewModel
+        {
+            if (viewModel == null) throw new ArgumentNullException(nameof(viewModel));
+            if (viewModelObservable == null) throw new ArgumentNullException(nameof(viewModelObservable));
+
+            var rule = new ValidationHelper(PropertyPath.Of(viewModelProperty), viewModelObservable, message);
+            viewModel.ValidationContext.Add(rule);
+            return rule;
+        }
+
         /// <summary>True while all of the view model's rules pass.</summary>
         public static IObservable<bool> IsValid<TViewModel>(this TViewModel viewModel)
             where TViewModel : IReactiveObject, IValidatableViewModel

@@ -146,10 +146,11 @@ namespace MelvoZa.Tests
             Assert.Contains(server.Store.Customers, c => c.Email == email && c.Type == 2);
 
             string dated = $"bea{Guid.NewGuid():N}@example.com";
-            output = AppRun.Run(AppRun.NewDataFolder(), Then(form, "type txCorreo beatriz.soto", "type txPasswordConfirm clave124",
+            output = AppRun.Run(AppRun.NewDataFolder(), Then(form, "type txCorreo beatriz.soto", "type txPasswordConfirm clave124", "press RegisterButton",
                 $"type txCorreo {dated}", "type txPasswordConfirm clave1", "type dpBirthdate 1990-05-17", "press RegisterButton", "Continuar"));
             Assert.Contains("[entry txCorreo] beatriz.soto\nIntroduzca un email valido.", AppRun.Screen(output, "type txPasswordConfirm clave124"));
             Assert.Contains("[entry txPasswordConfirm] clave124\nLas contraseñas deben coincidir.", AppRun.Screen(output, "type txPasswordConfirm clave124"));
+            Assert.DoesNotContain("--- alert", AppRun.Screen(output.Substring(0, output.IndexOf($"> type txCorreo {dated}")), "press RegisterButton"));
             Assert.DoesNotMatch("Introduzca un email valido|Las contraseñas deben coincidir", AppRun.Screen(output, "type txPasswordConfirm clave1"));
             Assert.DoesNotContain("Omitir fecha de nacimiento", output);
             Assert.Contains("--- alert: Registro Exitoso ---", output);
@@ -169,6 +170,10 @@ namespace MelvoZa.Tests
             Assert.StartsWith("=== RecoveryPage", AppRun.Screen(output.Substring(0, output.LastIndexOf("> type")), "press RecoveryButton"));
             Assert.StartsWith("=== ChangePasswordPage: Cambio de contraseña ===", AppRun.Screen(output, "press RecoveryButton"));
             Assert.Contains(server.Store.Outbox, m => m.StartsWith("mail to berta@example.com: codigo de verificacion "));
+
+            output = AppRun.Run(AppRun.NewDataFolder(), "press btnAgree", "menu 2", "press RecoveryButton", "type txCorreo berta@example.com",
+                "press CodeButton", "back", "press CodeButton", "back");
+            Assert.StartsWith("=== RecoveryPage", AppRun.Screen(output, "back"));
         }
 
         [Fact]
@@ -182,8 +187,11 @@ namespace MelvoZa.Tests
 
             string output = AppRun.Run(AppRun.NewDataFolder(), "press btnAgree", "menu 2", "press RecoveryButton", $"type txCorreo {email}", "press CodeButton",
                 $"type txCode {code}", "type txPassword nueva12", "type txPasswordConfirm otra123", "press ChangePasswordButton",
-                "type txPasswordConfirm nueva12", "press ChangePasswordButton", "ok");
+                "type txPasswordConfirm nueva12", "type txPassword nueva123", "press ChangePasswordButton", "type txPassword nueva12", "press ChangePasswordButton", "ok");
             Assert.DoesNotContain("--- alert", AppRun.Screen(output, "type txPasswordConfirm otra123"));
+            string changed = output.Substring(output.IndexOf("> type txPassword nueva123\n"));
+            Assert.Contains("[entry txPasswordConfirm] nueva12\nLas contraseñas deben coincidir.", AppRun.Screen(changed, "type txPassword nueva123"));
+            Assert.DoesNotContain("--- alert", AppRun.Screen(changed.Substring(0, changed.IndexOf("> type txPassword nueva12\n")), "press ChangePasswordButton"));
             Assert.Contains("La constraseña ha sido actualizada.", output);
             Assert.StartsWith("=== LoginPage ===", AppRun.Screen(output, "ok"));
             Assert.Equal("Flor Gil", proxy.Login(email, "nueva12").Result.Fullname);

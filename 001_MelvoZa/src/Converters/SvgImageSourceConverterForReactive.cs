@@ -1,7 +1,7 @@
 /*
  * ReactiveUI binding converter that turns a string into an image source, wrapping SVG file or data
- * URLs in an FFImageLoading SvgImageSource. ReactiveUI chooses it by affinity: 100 when the source
- * type is string and 0 otherwise. TryConvert passes the value's text to ConvertFromInvariantString
+ * URLs in an FFImageLoading SvgImageSource. ReactiveUI chooses it by affinity: 100 when a string
+ * goes to an image source and 0 otherwise. TryConvert passes the value's text to ConvertFromInvariantString
  * and turns any exception into a failed conversion with a null result.
  */
 using System;
@@ -18,10 +18,10 @@ namespace MelvoZa.Converters
 
         public int GetAffinityForObjects(Type fromType, Type toType)
         {
-            if (fromType == typeof(string))
+            if (fromType == typeof(string) && typeof(ImageSource).IsAssignableFrom(toType))
             {
                 // ReactiveUI prefers the converter with the highest affinity, so this outranks
-                // lower-scoring converters for strings.
+                // lower-scoring converters for strings bound to image sources.
                 return 100;
             }
 

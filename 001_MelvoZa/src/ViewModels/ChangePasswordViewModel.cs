@@ -69,10 +69,10 @@ namespace MelvoZa.ViewModels
             PassRule = this.ValidationRule(x => x.Password,
                 n => !string.IsNullOrEmpty(n) && n?.Length > 5,"Introduzca una contraseña, minimo 6 caracteres.");
 
-            // The confirmation is compared with Password as it stands when this rule runs; two
-            // empty values never pass, even though they match.
+            // The confirmation is compared with Password whenever either changes; two empty values
+            // never pass, even though they match.
             PassConfirmRule = this.ValidationRule(x => x.PasswordConfirm,
-                n => n == Password && !string.IsNullOrEmpty(n),"Las contraseñas deben coincidir.");
+                this.WhenAnyValue(x => x.Password, x => x.PasswordConfirm, (pass, n) => n == pass && !string.IsNullOrEmpty(n)),"Las contraseñas deben coincidir.");
 
             // IsValidated is true only while all three rules pass.
             this.IsValid()

@@ -6,6 +6,7 @@ using ReactiveUI;
 using ReactiveUI.Fody.Helpers;
 using System;
 using System.Reactive;
+using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
@@ -18,8 +19,10 @@ using GarbeVex.Mobile.Managers.SucursalManager;
 
 namespace MelvoZa.ViewModels
 {
-    public class ManicuristaViewModel : BaseViewModel, IManicuristaViewModel
+    public class ManicuristaViewModel : BaseViewModel, IManicuristaViewModel, IActivatableViewModel
     {
+        public ViewModelActivator Activator { get; } = new ViewModelActivator();
+
         private IManicuristaProxy ManicuristaProxy;
 
 
@@ -57,12 +60,12 @@ namespace MelvoZa.ViewModels
                 UserDialogs.Instance.Alert(ex.Message, "Error", "Aceptar");
                 ShowingErrors = false;
             });
-            //Timer
+            //Timer, while the page is on screen
             var refreshDataTimer = TimeSpan.FromSeconds(30);
-            Observable.Timer(refreshDataTimer, refreshDataTimer).Select((time) =>
+            this.WhenActivated(disposables => Observable.Timer(refreshDataTimer, refreshDataTimer).Select((time) =>
             {
                 return Unit.Default;
-            }).ObserveOn(RxApp.MainThreadScheduler).InvokeCommand(this, x => x.GetManicurista);
+            }).ObserveOn(RxApp.MainThreadScheduler).InvokeCommand(this, x => x.GetManicurista).DisposeWith(disposables));
 
 
 

@@ -72,7 +72,7 @@ namespace MelvoZa.ViewModels
 
             LogoutCommand = ReactiveCommand.CreateFromTask<Unit, bool>( _ => LogoutAsync(), this.WhenAnyValue(x => x.IsBusy, (bool isb) => !isb));
 
-            LogoutCommand.IsExecuting.ToProperty(this, x => x.IsBusy, out isBusy);
+            LogoutCommand.IsExecuting.CombineLatest(GetProfileCommand.IsExecuting, UploadPhotoCommand.IsExecuting, (logout, profile, upload) => logout || profile || upload).ToProperty(this, x => x.IsBusy, out isBusy);
 
             LogoutCommand.ThrownExceptions.Subscribe(async ex =>
             {

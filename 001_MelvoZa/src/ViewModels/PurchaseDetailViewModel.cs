@@ -88,6 +88,7 @@ namespace MelvoZa.ViewModels
                                 this.WhenAnyValue(x => x.IsBusy, (bool isb) => !isb));
 
             this.UploadPhotoCommand.IsExecuting
+            .CombineLatest(this.GetPurchaseCommand.IsExecuting, (upload, purchase) => upload || purchase)
             .ToProperty(this, x => x.IsBusy, out isBusy);
 
             this.UploadPhotoCommand.ThrownExceptions

@@ -80,6 +80,7 @@ namespace MelvoZa.ViewModels
 
 
             this.CodeCommand.IsExecuting
+                .CombineLatest(this.RecoveryCommand.IsExecuting, (code, recovery) => code || recovery)
                 .ToProperty(this, x => x.IsBusy, out isBusy);
 
             this.CodeCommand.IsExecuting

@@ -79,8 +79,9 @@ namespace MelvoZa.ViewModels
                 },
                 "Introduzca un número telefónico valido.");
             this.PasswordRule = this.ValidationRule(x => x.Password, s => !string.IsNullOrEmpty(s) && s?.Length > 5, "Introduzca una contraseña, minimo 6 caracteres.");
-            this.PasswordConfirmRule = this.ValidationRule(x => x.PasswordConfirm, s => s == this.Password && !string.IsNullOrEmpty(s), "Las contraseñas deben coincidir.");
+            this.PasswordConfirmRule = this.ValidationRule(x => x.PasswordConfirm, this.WhenAnyValue(x => x.Password, x => x.PasswordConfirm, (p, s) => s == p && !string.IsNullOrEmpty(s)), "Las contraseñas deben coincidir.");
             validRegistry = this.WhenAnyValue(x => x.Nombre, x => x.Apellido, x => x.TipoCliente, (n, a, tp) => (!string.IsNullOrEmpty(n) && !string.IsNullOrEmpty(a) && tp != null && !ShowingErrors && !IsBusy))
+                .CombineLatest(this.IsValid(), (valid, validated) => valid && validated)
                 .ToProperty(this, v => v.ValidRegistry);
             RegistrarCommand = ReactiveCommand.CreateFromTask(async () =>
             {

@@ -1,3 +1,4 @@
+using System;
 using Autofac;
 using MelvoZa.Interfaces;
 using MelvoZa.ViewModels;
@@ -6,6 +7,7 @@ using ReactiveUI;
 using ReactiveUI.Validation.Extensions;
 using ReactiveUI.XamForms;
 using System.Reactive.Disposables;
+using System.Reactive.Linq;
 using System.Runtime.CompilerServices;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -30,20 +32,20 @@ namespace MelvoZa.Views
                 this.OneWayBind(ViewModel, vm => vm.Greeting, x => x.Greetings.Text).DisposeWith(disposables);
                 this.BindCommand(ViewModel, vm => vm.ChangePasswordCommand, x => x.ChangePasswordButton).DisposeWith(disposables);
 
-                txCode.Completed += (s, e) =>
+                Observable.FromEventPattern(h => txCode.Completed += h, h => txCode.Completed -= h).Subscribe(e =>
                 {
                     txPassword.Focus();
-                };
+                }).DisposeWith(disposables);
 
-                txPassword.Completed += (s, e) =>
+                Observable.FromEventPattern(h => txPassword.Completed += h, h => txPassword.Completed -= h).Subscribe(e =>
                 {
                     txPasswordConfirm.Focus();
-                };
+                }).DisposeWith(disposables);
 
-                txPasswordConfirm.Completed += async (s, e) =>
+                Observable.FromEventPattern(h => txPasswordConfirm.Completed += h, h => txPasswordConfirm.Completed -= h).Subscribe(async e =>
                 {
                     txPasswordConfirm.Unfocus();
-                };
+                }).DisposeWith(disposables);
 
                 this.BindValidation(this.ViewModel,
                 vm => vm.CodeRule,

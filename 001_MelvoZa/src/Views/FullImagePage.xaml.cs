@@ -34,7 +34,7 @@ namespace MelvoZa.Views
                 this.OneWayBind(ViewModel, vm => vm.Greeting, view => view.Placeholder.Text).DisposeWith(disposables);
 
                 Image.Source =
-                    ImageSource.FromStream(() => new System.IO.MemoryStream(DownloadImageAsync(ViewModel.Url).Result));
+                    ImageSource.FromStream(async cancellationToken => await DownloadImageAsync(ViewModel.Url) is byte[] image ? new System.IO.MemoryStream(image) : null);
             });
         }
 

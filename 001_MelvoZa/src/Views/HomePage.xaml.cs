@@ -29,11 +29,11 @@ namespace MelvoZa.Views
 
             this.WhenActivated(disposables =>
             {
-                this.OneWayBind(ViewModel, vm => vm.Title, view => view.Title);
+                this.OneWayBind(ViewModel, vm => vm.Title, view => view.Title).DisposeWith(disposables);
                  
-                this.WhenAnyValue(view => view.ViewModel.PaseoAddress).BindTo(PaseoAddresLabel, ctl => ctl.Text);
+                this.WhenAnyValue(view => view.ViewModel.PaseoAddress).BindTo(PaseoAddresLabel, ctl => ctl.Text).DisposeWith(disposables);
                  
-                this.WhenAnyValue(view => view.ViewModel.PaseoAddress2).BindTo(PaseoAddresLabel2, ctl => ctl.Text);
+                this.WhenAnyValue(view => view.ViewModel.PaseoAddress2).BindTo(PaseoAddresLabel2, ctl => ctl.Text).DisposeWith(disposables);
 
                 Observable.FromEventPattern(ev => PaseoMapGesture.Tapped += ev, ev => PaseoMapGesture.Tapped -= ev)
                 .Subscribe(async x => {
@@ -64,9 +64,9 @@ namespace MelvoZa.Views
 
                  
                  
-                this.WhenAnyValue(view => view.ViewModel.VicenteAddress).BindTo(VicenteAddresLabel, ctl => ctl.Text);
+                this.WhenAnyValue(view => view.ViewModel.VicenteAddress).BindTo(VicenteAddresLabel, ctl => ctl.Text).DisposeWith(disposables);
                  
-                this.WhenAnyValue(view => view.ViewModel.VicenteAddress2).BindTo(VicenteAddresLabel2, ctl => ctl.Text);
+                this.WhenAnyValue(view => view.ViewModel.VicenteAddress2).BindTo(VicenteAddresLabel2, ctl => ctl.Text).DisposeWith(disposables);
 
                 Observable.FromEventPattern(ev => VicenteMapGesture.Tapped += ev, ev => VicenteMapGesture.Tapped -= ev)
                 .Subscribe(async x => {
@@ -100,9 +100,9 @@ namespace MelvoZa.Views
 
                  
                  
-                this.WhenAnyValue(view => view.ViewModel.RazaAddress).BindTo(RazaAddresLabel, ctl => ctl.Text);
+                this.WhenAnyValue(view => view.ViewModel.RazaAddress).BindTo(RazaAddresLabel, ctl => ctl.Text).DisposeWith(disposables);
                  
-                this.WhenAnyValue(view => view.ViewModel.RazaAddress2).BindTo(RazaAddresLabel2, ctl => ctl.Text);
+                this.WhenAnyValue(view => view.ViewModel.RazaAddress2).BindTo(RazaAddresLabel2, ctl => ctl.Text).DisposeWith(disposables);
 
                 Observable.FromEventPattern(ev => RazaMapGesture.Tapped += ev, ev => RazaMapGesture.Tapped -= ev)
                 .Subscribe(async x => {

@@ -26,13 +26,13 @@ namespace MelvoZa.Views
                 this.OneWayBind(ViewModel, vm => vm.Title, view => view.Title).DisposeWith(disposables);
 
                 this.WhenAnyValue(view => view.ViewModel.PaseoAddress)
-                .BindTo(this.PaseoAddresLabel, ctl => ctl.Text);
+                .BindTo(this.PaseoAddresLabel, ctl => ctl.Text).DisposeWith(disposables);
 
                 this.WhenAnyValue(view => view.ViewModel.PaseoHora)
-                .BindTo(PaseoHoraLabel, ctl => ctl.Text);
+                .BindTo(PaseoHoraLabel, ctl => ctl.Text).DisposeWith(disposables);
 
                 this.WhenAnyValue(view => view.ViewModel.PaseoMinuto)
-                .BindTo(PaseoMinutoLabel, ctl => ctl.Text);
+                .BindTo(PaseoMinutoLabel, ctl => ctl.Text).DisposeWith(disposables);
 
                 this.PaseoMapGesture
                 .Events().Tapped
@@ -71,13 +71,13 @@ namespace MelvoZa.Views
                 .DisposeWith(disposables);
 
                 this.WhenAnyValue(view => view.ViewModel.VicenteAddress)
-                .BindTo(this.VicenteAddresLabel, ctl => ctl.Text);
+                .BindTo(this.VicenteAddresLabel, ctl => ctl.Text).DisposeWith(disposables);
 
                 this.WhenAnyValue(view => view.ViewModel.VicenteHora)
-                .BindTo(VicenteHoraLabel, ctl => ctl.Text);
+                .BindTo(VicenteHoraLabel, ctl => ctl.Text).DisposeWith(disposables);
 
                 this.WhenAnyValue(view => view.ViewModel.VicenteMinuto)
-                .BindTo(VicenteMinutoLabel, ctl => ctl.Text);
+                .BindTo(VicenteMinutoLabel, ctl => ctl.Text).DisposeWith(disposables);
 
                 this.VicenteMapGesture
                 .Events().Tapped

@@ -36,6 +36,7 @@ namespace MelvoZa.Views
                     catch (Exception e)
                     {
                         var message = e.Message;
+                        await Acr.UserDialogs.UserDialogs.Instance.AlertAsync(message, "Error", "Aceptar");
                     }
                 }).DisposeWith(disposables);
                 Observable.FromEventPattern<EventArgs>(h => RecoveryButton.Clicked += h, h => RecoveryButton.Clicked -= h).Subscribe(async x =>
@@ -48,10 +49,11 @@ namespace MelvoZa.Views
                     catch (Exception e)
                     {
                         var message = e.Message;
+                        await Acr.UserDialogs.UserDialogs.Instance.AlertAsync(message, "Error", "Aceptar");
                     }
                 }).DisposeWith(disposables);
-                Username.Completed += (s, e) => { Password.Focus(); };
-                Password.Completed += (s, e) => { LoginButton.Focus(); };
+                Observable.FromEventPattern(h => Username.Completed += h, h => Username.Completed -= h).Subscribe(e => { Password.Focus(); }).DisposeWith(disposables);
+                Observable.FromEventPattern(h => Password.Completed += h, h => Password.Completed -= h).Subscribe(e => { LoginButton.Focus(); }).DisposeWith(disposables);
             });
         }
         void ToolbarItem_Clicked(System.Object sender, System.EventArgs e)

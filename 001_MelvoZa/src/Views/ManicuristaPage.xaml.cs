@@ -51,7 +51,8 @@ namespace MelvoZa.Views
 
                 this.WhenAnyValue(view => view.ViewModel.GetManicurista)
                     .Select(cmd => Unit.Default)
-                    .InvokeCommand(ViewModel.GetManicurista);
+                    .InvokeCommand(ViewModel.GetManicurista)
+                    .DisposeWith(disposables);
             });
 
         }

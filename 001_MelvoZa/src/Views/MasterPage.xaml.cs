@@ -27,6 +27,7 @@ namespace MelvoZa.Views
                     _homePage = new CustomNavigationPage(new HomePage());
                     break;
                 case Device.Android:
+                default:
                     _homePage = new CustomNavigationPage(new HomePage());
                     break;
             }
@@ -35,11 +36,6 @@ namespace MelvoZa.Views
             MasterBehavior = MasterBehavior.SplitOnLandscape;
 
             #region [MESSAGING CENTER]
-            MessagingCenter.Subscribe<IContentPageBase>(this, "ShowMenu", (sender) =>
-            {
-                IsPresented = true;
-            });
-
             MessagingCenter.Subscribe<MenuPage>(this, "ShowHelp", async (sender) =>
             {
                 this.OnItemSelected(this,new SelectedItemChangedEventArgs(new MenuObject() { TargetType = typeof(HelpPage) }));
@@ -74,6 +70,10 @@ namespace MelvoZa.Views
 
         protected override void OnAppearing()
         {
+            MessagingCenter.Subscribe<IContentPageBase>(this, "ShowMenu", (sender) =>
+            {
+                IsPresented = true;
+            });
             base.OnAppearing();
         }
 
@@ -107,7 +107,8 @@ namespace MelvoZa.Views
                         });
                         break;
                     case Device.Android:
-                        await Task.Factory.StartNew(() =>
+                    default:
+                        Device.BeginInvokeOnMainThread(() =>
                         {
                             // Set the detail page to the appropriate nested MasterDetail or NavigationPage page
                             Detail = nextPage;

@@ -1,5 +1,6 @@
 using System;
 using System.Reactive.Disposables;
+using System.Reactive.Linq;
 using Acr.UserDialogs;
 using Autofac;
 using MelvoZa.Interfaces;
@@ -38,10 +39,10 @@ namespace MelvoZa.Views
                 this.BindCommand(ViewModel, vm => vm.CodeCommand, x => x.CodeButton)
                 .DisposeWith(disposables);
 
-                txCorreo.Completed += (s, e) =>
+                Observable.FromEventPattern(h => txCorreo.Completed += h, h => txCorreo.Completed -= h).Subscribe(e =>
                 {
                     RecoveryButton.Focus();
-                };
+                }).DisposeWith(disposables);
 
                 this.BindValidation(ViewModel, vm => vm.Correo, view => view.correoLayout.ErrorText)
                 .DisposeWith(disposables);
@@ -59,6 +60,8 @@ namespace MelvoZa.Views
                     }
                     
                 });
+                Disposable.Create(() => MessagingCenter.Unsubscribe<IRecoveryViewModel, bool>(this, "RecoveryResult"))
+                .DisposeWith(disposables);
             });
         }
 

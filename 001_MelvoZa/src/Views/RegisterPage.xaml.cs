@@ -38,32 +38,32 @@ namespace MelvoZa.Views
 				this.OneWayBind(ViewModel, vm => vm.Greeting, x => x.Greetings.Text).DisposeWith(disposables);
 				this.BindCommand(ViewModel, vm => vm.RegistrarCommand, x => x.RegisterButton).DisposeWith(disposables);
 
-				txNombre.Completed += (s, e) =>
+				Observable.FromEventPattern(h => txNombre.Completed += h, h => txNombre.Completed -= h).Subscribe(e =>
 				{
 					txApellido.Focus();
-				};
+				}).DisposeWith(disposables);
 
-				txApellido.Completed += (s, e) =>
+				Observable.FromEventPattern(h => txApellido.Completed += h, h => txApellido.Completed -= h).Subscribe(e =>
 				{
 					txCorreo.Focus();
-				};
+				}).DisposeWith(disposables);
 
-				txCorreo.Completed += (s, e) =>
+				Observable.FromEventPattern(h => txCorreo.Completed += h, h => txCorreo.Completed -= h).Subscribe(e =>
 				{
 					txCellphone.Focus();
-				};
+				}).DisposeWith(disposables);
 
-				txCellphone.Completed += (s, e) =>
+				Observable.FromEventPattern(h => txCellphone.Completed += h, h => txCellphone.Completed -= h).Subscribe(e =>
 				{					
 					txPassword.Focus();
-				};
+				}).DisposeWith(disposables);
 
-				txPassword.Completed += (s, e) =>
+				Observable.FromEventPattern(h => txPassword.Completed += h, h => txPassword.Completed -= h).Subscribe(e =>
 				{
 					txPasswordConfirm.Focus();
-				};
+				}).DisposeWith(disposables);
 
-				txPasswordConfirm.Completed += async (s, e) =>
+				Observable.FromEventPattern(h => txPasswordConfirm.Completed += h, h => txPasswordConfirm.Completed -= h).Subscribe(async e =>
 				{
 					txPasswordConfirm.Unfocus();
 					if (Device.RuntimePlatform == "iOS")
@@ -74,7 +74,7 @@ namespace MelvoZa.Views
 					{
 						await scrollForm.ScrollToAsync(0, scrollForm.Height, true);
 					}
-				};
+				}).DisposeWith(disposables);
 
 				this.BindValidation(ViewModel, vm => vm.NombreRule, view => view.nombreLayout.ErrorText).DisposeWith(disposables);
 				this.BindValidation(ViewModel, vm => vm.ApellidoRule, view => view.apellidoLayout.ErrorText).DisposeWith(disposables);

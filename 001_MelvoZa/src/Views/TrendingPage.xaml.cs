@@ -45,7 +45,8 @@ namespace MelvoZa.Views
                 
                 this.WhenAnyValue(view => view.ViewModel.GetTrendings)
                     .Select(cmd => System.Reactive.Unit.Default)
-                    .InvokeCommand(ViewModel.GetTrendings);
+                    .InvokeCommand(ViewModel.GetTrendings)
+                    .DisposeWith(disposables);
             });
         }
 
