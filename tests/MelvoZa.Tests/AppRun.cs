@@ -9,7 +9,8 @@ namespace MelvoZa.Tests
         public static string NewDataFolder() => Directory.CreateTempSubdirectory("melvoza").FullName;
 
         /// <summary>Starts the app's start program in a process of its own (as a phone starts the app) on the
-        /// data folder, types the commands and returns what the text front printed. The camera and gallery
+        /// data folder, types the commands ("wait n" pauses the typing n seconds) and returns what the text
+        /// front printed. The camera and gallery
         /// give the data folder's photo.png.</summary>
         public static string Run(string dataFolder, params string[] commands)
         {
@@ -20,7 +21,9 @@ namespace MelvoZa.Tests
             info.Environment["TEXT_FRONT_SETTLE_MS"] = "1500";
             using var app = Process.Start(info);
             var output = app.StandardOutput.ReadToEndAsync();
-            foreach (string command in commands) app.StandardInput.WriteLine(command);
+            foreach (string command in commands)
+                if (command.StartsWith("wait ")) Thread.Sleep(TimeSpan.FromSeconds(int.Parse(command.Substring(5))));
+                else app.StandardInput.WriteLine(command);
             app.StandardInput.Close();
             if (!app.WaitForExit(TimeSpan.FromMinutes(2))) { app.Kill(); throw new TimeoutException(output.Result); }
             return output.Result;

@@ -1,3 +1,6 @@
+using System.Diagnostics;
+using System.Reactive.Linq;
+using Microsoft.AspNetCore.Http;
 using Xunit;
 
 namespace MelvoZa.Tests
@@ -112,6 +115,13 @@ namespace MelvoZa.Tests
             Assert.Contains("Karla", manicurist);
             Assert.Contains("1\npersonas por atender", manicurist);
             Assert.Contains("[row 2]", manicurist);
+
+            int calls = 0;
+            using (DiagnosticListener.AllListeners.Where(l => l.Name == "Microsoft.AspNetCore").SelectMany(l => l)
+                .Where(e => e.Key == "Microsoft.AspNetCore.Hosting.HttpRequestIn.Start" && ((HttpContext)e.Value).Request.Path.Value.Contains("ManicuristaService"))
+                .Subscribe(e => Interlocked.Increment(ref calls)))
+                AppRun.Run(AppRun.NewDataFolder(), "press btnAgree", "menu 3", "row 1", "back", "wait 50");
+            Assert.Equal(1, calls);
         }
 
         [Fact]
