@@ -112,12 +112,7 @@ namespace ReactiveUI.Validation.Extensions
             if (viewModel == null) throw new ArgumentNullException(nameof(viewModel));
             if (isPropertyValid == null) throw new ArgumentNullException(nameof(isPropertyValid));
 
-            var rule = new ValidationHelper(
-                PropertyPath.Of(viewModelProperty),
-                viewModel.WhenAnyValue(viewModelProperty).Select(isPropertyValid),
-                message);
-            viewModel.ValidationContext.Add(rule);
-            return rule;
+            return viewModel.ValidationRule(viewModelProperty, viewModel.WhenAnyValue(viewModelProperty).Select(isPropertyValid), message);
         }
 
         /// <summary>Adds a rule on one property whose validity an observable gives, e.g. one that
