@@ -13,7 +13,7 @@ namespace GarbeVex.Mobile.Managers
 
         public async Task<PerfilManicurista> GetManicurista(string manicuristaId, string sessionManicuristaId)
         {
-            PerfilManicurista result = new PerfilManicurista();
+            PerfilManicurista result;
             try
             {
                 result = await Task<PerfilManicurista>.Factory.FromAsync(
@@ -31,7 +31,7 @@ namespace GarbeVex.Mobile.Managers
 
         public async Task<Comision> GetComision(string manicuristaId, int year, int week, string sessionManicuristaId)
         {
-            Comision result = new Comision();
+            Comision result;
             try
             {
                 result = await Task<Comision>.Factory.FromAsync(

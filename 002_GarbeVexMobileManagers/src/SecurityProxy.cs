@@ -9,7 +9,6 @@ namespace GarbeVex.Mobile.Managers
         public SecurityProxy()
         {
             this.service = new SecurityServiceClient();
-            SecurityServiceClient c = new SecurityServiceClient();
         }
 
         public async Task<SecurityToken> Login(string username, string password, bool force)

@@ -38,7 +38,7 @@ namespace GarbeVex.Mobile.Managers
 
         public async Task<Sucursal> GetSucursal(string sucursalId)
         {
-            Sucursal result = new Sucursal();
+            Sucursal result;
             try
             {
                 result = await Task<Sucursal>.Factory.FromAsync(

@@ -22,13 +22,11 @@ namespace GarbeVex.Mobile.Managers
         {
             try
             {
-                var Trendings = new List<TrendingItemDto>();
-
                 var TrendingsCollection = await Task.Factory.FromAsync(
                            (callback, state) => service.BeginGetTrendings(callback, state),
                            service.EndGetTrendings, null);
 
-                return Trendings = TrendingsCollection.ToList();
+                return TrendingsCollection.ToList();
             }
             catch (Exception ex)
             {
