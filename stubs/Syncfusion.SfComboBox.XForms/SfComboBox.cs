@@ -32,9 +32,3 @@ namespace Syncfusion.XForms.ComboBox
         public int TextSize { get => (int)GetValue(TextSizeProperty); set => SetValue(TextSizeProperty, value); }
     }
 }
-
-namespace Syncfusion.SfComboBox.XForms
-{
-    // The app `using`s this namespace without naming a type from it; this only makes it exist.
-    internal static class NamespaceMarker { }
-}

@@ -21,9 +21,3 @@ namespace Syncfusion.XForms.MaskedEdit
         public string Mask { get => (string)GetValue(MaskProperty); set => SetValue(MaskProperty, value); }
     }
 }
-
-namespace Syncfusion.SfMaskedEdit.XForms
-{
-    // The app `using`s this namespace without naming a type from it; this only makes it exist.
-    internal static class NamespaceMarker { }
-}

@@ -1,5 +1,4 @@
 using System.Collections.ObjectModel;
-using MelvoZa.Extensions;
 using MelvoZa.Models;
 using MelvoZa.Views;
 using ReactiveUI;

@@ -9,7 +9,6 @@ using Xamarin.Forms.Xaml;
 using System.Reactive.Linq;
 using Akavache;
 using MelvoZa.Interfaces;
-using MelvoZa.Utilities;
 using GarbeVex.Mobile.Managers;
 using ReactiveUI.XamForms;
 using Splat;

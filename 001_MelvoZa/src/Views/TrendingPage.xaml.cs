@@ -5,7 +5,6 @@ using ReactiveUI;
 using MelvoZa.ViewModels;
 using System.Reactive.Disposables;
 using Autofac;
-using MelvoZa.Views.Controals;
 using System.Reactive.Linq;
 using MelvoZa.Interfaces;
 using MelvoZa.Services;
