@@ -4,9 +4,7 @@ using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using Acr.UserDialogs;
 using Autofac;
-using MelvoZa.Components.Extensions;
 using MelvoZa.Interfaces;
-using MelvoZa.Resources;
 using MelvoZa.ViewModels;
 using GarbeVex.Mobile.Managers;
 using GarbeVex.Mobile.Managers.ClienteAppService;
@@ -101,30 +99,30 @@ namespace MelvoZa.Views
 		private void StackLayout_SizeChanged(object sender, EventArgs e)
 		{
 			var stack = sender as Xamarin.Forms.StackLayout;
-			int divident = Xamarin.Forms.Device.Idiom == Xamarin.Forms.TargetIdiom.Phone ? 30 : 70;
+			int padding = Xamarin.Forms.Device.Idiom == Xamarin.Forms.TargetIdiom.Phone ? 30 : 70;
 			if (stack.Width > 0)
 			{
 				int divisor = 14;
-				lbTitle.FontSize = (stack.Width - divident) / divisor;
+				lbTitle.FontSize = (stack.Width - padding) / divisor;
 				divisor = 25;
-				Greetings.FontSize = (stack.Width - divident) / divisor;
+				Greetings.FontSize = (stack.Width - padding) / divisor;
 			}
 		}
 
 		public async void SwitchView(System.IO.Stream file)
 		{
-			var Imageditor = (ImageEditorPage)App.Container.Resolve<IImageEditorPage>();
-			Imageditor.Stream = file;
-			Imageditor.Command = ViewModel.UploadPhotoCommand;
-			await Navigation.PushAsync(Imageditor);
+			var editorPage = (ImageEditorPage)App.Container.Resolve<IImageEditorPage>();
+			editorPage.Stream = file;
+			editorPage.Command = ViewModel.UploadPhotoCommand;
+			await Navigation.PushAsync(editorPage);
 		}
 
 		public async void SwitchView(string file)
 		{
-			var Imageditor = (ImageEditorPage)App.Container.Resolve<IImageEditorPage>();
-			Imageditor.FileName = file;
-			Imageditor.Command = ViewModel.UploadPhotoCommand;
-			await Navigation.PushAsync(Imageditor);
+			var editorPage = (ImageEditorPage)App.Container.Resolve<IImageEditorPage>();
+			editorPage.FileName = file;
+			editorPage.Command = ViewModel.UploadPhotoCommand;
+			await Navigation.PushAsync(editorPage);
 		}
 
 		void CachedImage_DownloadStarted(object sender, DownloadStartedEventArgs e)
@@ -206,7 +204,7 @@ namespace MelvoZa.Views
                     ImageWidth = 70,
                     CornerRadius = new Thickness(10),
                     Padding = new Thickness(20, 10, 20, 10),
-                    FontSize = (double)new OnIdiom<double> { Phone = 18, Tablet = 28 }
+                    FontSize = new OnIdiom<double> { Phone = 18, Tablet = 28 }
                 };
                 Grid.SetRow(btnPick, 0);
                 btnPick.Clicked += btnPick_Clicked;
@@ -224,7 +222,7 @@ namespace MelvoZa.Views
                     ImageWidth = 70,
                     CornerRadius = new Thickness(10),
                     Padding = new Thickness(20, 10, 20, 10),
-                    FontSize = (double)new OnIdiom<double> { Phone = 18, Tablet = 28 }
+                    FontSize = new OnIdiom<double> { Phone = 18, Tablet = 28 }
                 };
                 Grid.SetRow(btnTake, 1);
                 btnTake.Clicked += btnTake_Clicked;

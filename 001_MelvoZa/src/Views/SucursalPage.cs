@@ -19,8 +19,6 @@ using GarbeVex.Mobile.Managers;
 using FFImageLoading.Cache;
 using FFImageLoading.Forms;
 using FFImageLoading.Transformations;
-using Syncfusion.SfComboBox.XForms;
-using Syncfusion.SfMaskedEdit.XForms;
 
 namespace MelvoZa.Views
 {
@@ -57,13 +55,13 @@ namespace MelvoZa.Views
                 .InvokeCommand(ViewModel.GetSucursal)
                 .DisposeWith(disposables);
 
-            Lista.ItemTapped += Fromevent_Lista_ItemTapped;
+            Lista.ItemTapped += Lista_ItemTapped;
             FaceGesture.Tapped += FaceGesture_Tapped;
             InstaGesture.Tapped += InstaGesture_Tapped;
             CallGesture.Tapped += CallGesture_Tapped;
             Disposable.Create(() =>
                     {
-                        Lista.ItemTapped -= Fromevent_Lista_ItemTapped;
+                        Lista.ItemTapped -= Lista_ItemTapped;
                         FaceGesture.Tapped -= FaceGesture_Tapped;
                         InstaGesture.Tapped -= InstaGesture_Tapped;
                         CallGesture.Tapped -= CallGesture_Tapped;
@@ -78,7 +76,7 @@ namespace MelvoZa.Views
             .DisposeWith(disposables);
         }
 
-        private async void Fromevent_Lista_ItemTapped(object sender, Syncfusion.ListView.XForms.ItemTappedEventArgs e)
+        private async void Lista_ItemTapped(object sender, Syncfusion.ListView.XForms.ItemTappedEventArgs e)
         {
             var item = e.ItemData as ManicuristaItem;
             var page = (Page)App.Container.Resolve<IManicuristaPage>(new NamedParameter("manicuristaItem", item),
@@ -170,12 +168,12 @@ namespace MelvoZa.Views
             resources.Add("MLI", lightItalicStyle);
 
             var busyTemplate = new DataTemplate();
-            var busyLoader = new BusyTemplateLoader { parentValues = new object[] { busyTemplate, resources, this }, root = this };
+            var busyLoader = new BusyTemplateLoader { root = this };
             ((IDataTemplate)busyTemplate).LoadTemplate = busyLoader.LoadDataTemplate;
             resources.Add("BusyTemplate", busyTemplate);
 
             var availableTemplate = new DataTemplate();
-            var availableLoader = new AvailableTemplateLoader { parentValues = new object[] { availableTemplate, resources, this }, root = this };
+            var availableLoader = new AvailableTemplateLoader { root = this };
             ((IDataTemplate)availableTemplate).LoadTemplate = availableLoader.LoadDataTemplate;
             resources.Add("AvailableTemplate", availableTemplate);
 
@@ -291,7 +289,7 @@ namespace MelvoZa.Views
             Content = rootGrid;
         }
 
-        private View LoadDataTemplate()
+        private View LoadAvailableTemplate()
         {
             Grid rootGrid = new Grid
             {
@@ -299,29 +297,29 @@ namespace MelvoZa.Views
             };
             OnIdiom<GridLength> leftColumnWidth = new OnIdiom<GridLength>
             {
-                Phone = (GridLength)new GridLengthTypeConverter().ConvertFromInvariantString("30"), Tablet = (GridLength)new GridLengthTypeConverter().ConvertFromInvariantString("30")
+                Phone = 30, Tablet = 30
             };
-            rootGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = (GridLength)leftColumnWidth });
-            rootGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = (GridLength)new GridLengthTypeConverter().ConvertFromInvariantString("*") });
+            rootGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = leftColumnWidth });
+            rootGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Star });
             OnIdiom<GridLength> rowHeight = new OnIdiom<GridLength>
             {
-                Phone = (GridLength)new GridLengthTypeConverter().ConvertFromInvariantString("110"), Tablet = (GridLength)new GridLengthTypeConverter().ConvertFromInvariantString("190")
+                Phone = 110, Tablet = 190
             };
-            rootGrid.RowDefinitions.Add(new RowDefinition { Height = (GridLength)rowHeight });
+            rootGrid.RowDefinitions.Add(new RowDefinition { Height = rowHeight });
 
             Grid contentGrid = new Grid { RowSpacing = 0 };
             Grid.SetRow(contentGrid, 0);
             Grid.SetColumn(contentGrid, 1);
             OnIdiom<GridLength> nameRowHeight = new OnIdiom<GridLength>
             {
-                Phone = (GridLength)new GridLengthTypeConverter().ConvertFromInvariantString("26"), Tablet = (GridLength)new GridLengthTypeConverter().ConvertFromInvariantString("52")
+                Phone = 26, Tablet = 52
             };
-            contentGrid.RowDefinitions.Add(new RowDefinition { Height = (GridLength)nameRowHeight });
-            contentGrid.RowDefinitions.Add(new RowDefinition { Height = (GridLength)new GridLengthTypeConverter().ConvertFromInvariantString("*") });
+            contentGrid.RowDefinitions.Add(new RowDefinition { Height = nameRowHeight });
+            contentGrid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Star });
 
             Label nameLabel = new Label
             {
-                Style = (Style)FindStaticResource("NameStyle"), FontSize = (double)new OnIdiom<double> { Phone = 16, Tablet = 32 }
+                Style = (Style)FindStaticResource("NameStyle"), FontSize = new OnIdiom<double> { Phone = 16, Tablet = 32 }
             };
             nameLabel.SetBinding(Label.TextProperty, new Binding { Path = "Name" });
             Grid.SetRow(nameLabel, 0);
@@ -329,7 +327,7 @@ namespace MelvoZa.Views
 
             Frame cardFrame = new Frame
             {
-                CornerRadius = (float)new OnIdiom<float> { Phone = 14, Tablet = 28 }, Margin = (Thickness)new OnIdiom<Thickness> { Phone = new Thickness(0, 0, 10, 10), Tablet = new Thickness(0, 0, 20, 20) }, Padding = (Thickness)new OnIdiom<Thickness> { Phone = new Thickness(0, 0, 5, 0), Tablet = new Thickness(0, 0, 10, 0) }
+                CornerRadius = new OnIdiom<float> { Phone = 14, Tablet = 28 }, Margin = new OnIdiom<Thickness> { Phone = new Thickness(0, 0, 10, 10), Tablet = new Thickness(0, 0, 20, 20) }, Padding = new OnIdiom<Thickness> { Phone = new Thickness(0, 0, 5, 0), Tablet = new Thickness(0, 0, 10, 0) }
             };
             cardFrame.SetBinding(VisualElement.BackgroundColorProperty, new Binding { Converter = (IValueConverter)FindStaticResource("BoolToColorConverter"), Path = "." });
             Grid.SetRow(cardFrame, 1);
@@ -341,39 +339,39 @@ namespace MelvoZa.Views
             cardGrid.RowDefinitions.Add(new RowDefinition());
             OnIdiom<GridLength> imageColumnWidth = new OnIdiom<GridLength>
             {
-                Phone = (GridLength)new GridLengthTypeConverter().ConvertFromInvariantString("84"), Tablet = (GridLength)new GridLengthTypeConverter().ConvertFromInvariantString("148")
+                Phone = 84, Tablet = 148
             };
-            cardGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = (GridLength)imageColumnWidth });
+            cardGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = imageColumnWidth });
             OnIdiom<GridLength> clockColumnWidth = new OnIdiom<GridLength>
             {
-                Phone = (GridLength)new GridLengthTypeConverter().ConvertFromInvariantString("84"), Tablet = (GridLength)new GridLengthTypeConverter().ConvertFromInvariantString("128")
+                Phone = 84, Tablet = 128
             };
-            cardGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = (GridLength)clockColumnWidth });
+            cardGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = clockColumnWidth });
             cardGrid.ColumnDefinitions.Add(new ColumnDefinition());
             cardGrid.ColumnDefinitions.Add(new ColumnDefinition());
             cardGrid.ColumnDefinitions.Add(new ColumnDefinition());
 
-            FFImageLoading.Forms.CachedImage branchImage = new FFImageLoading.Forms.CachedImage
+            FFImageLoading.Forms.CachedImage photo = new FFImageLoading.Forms.CachedImage
             {
                 HorizontalOptions = LayoutOptions.FillAndExpand, VerticalOptions = LayoutOptions.FillAndExpand, DownsampleToViewSize = true, Aspect = Aspect.Fill, CacheType = FFImageLoading.Cache.CacheType.None
             };
-            branchImage.SetBinding(FFImageLoading.Forms.CachedImage.SourceProperty, new Binding { Path = "Url" });
-            branchImage.Margin = (Thickness)new OnIdiom<Thickness> { Phone = new Thickness(0, 0, 10, 0), Tablet = new Thickness(0, 0, 20, 0) };
-            branchImage.Transformations.Add(new FFImageLoading.Transformations.RoundedTransformation { Radius = 60 });
-            Grid.SetRowSpan(branchImage, 4);
-            Grid.SetColumn(branchImage, 0);
-            cardGrid.Children.Add(branchImage);
+            photo.SetBinding(FFImageLoading.Forms.CachedImage.SourceProperty, new Binding { Path = "Url" });
+            photo.Margin = new OnIdiom<Thickness> { Phone = new Thickness(0, 0, 10, 0), Tablet = new Thickness(0, 0, 20, 0) };
+            photo.Transformations.Add(new FFImageLoading.Transformations.RoundedTransformation { Radius = 60 });
+            Grid.SetRowSpan(photo, 4);
+            Grid.SetColumn(photo, 0);
+            cardGrid.Children.Add(photo);
 
-            Image clockImage = new Image { Margin = new Thickness(10, 15), HorizontalOptions = LayoutOptions.CenterAndExpand, VerticalOptions = LayoutOptions.CenterAndExpand };
+            Image clockImage = new Image { HorizontalOptions = LayoutOptions.CenterAndExpand, VerticalOptions = LayoutOptions.CenterAndExpand };
             clockImage.SetBinding(Image.SourceProperty, new Binding { Converter = (IValueConverter)FindStaticResource("BoolToClockImageConverter"), Path = "IsBusy" });
-            clockImage.Margin = (Thickness)new OnIdiom<Thickness> { Phone = new Thickness(10, 15), Tablet = new Thickness(20, 30) };
+            clockImage.Margin = new OnIdiom<Thickness> { Phone = new Thickness(10, 15), Tablet = new Thickness(20, 30) };
             Grid.SetRowSpan(clockImage, 4);
             Grid.SetColumn(clockImage, 1);
             cardGrid.Children.Add(clockImage);
 
             Label availableLabel = new Label
             {
-                Text = "Disponible", Style = (Style)FindStaticResource("DisponibleStyle"), FontSize = (double)new OnIdiom<double> { Phone = 20, Tablet = 40 }
+                Text = "Disponible", Style = (Style)FindStaticResource("DisponibleStyle"), FontSize = new OnIdiom<double> { Phone = 20, Tablet = 40 }
             };
             Grid.SetRowSpan(availableLabel, 4);
             Grid.SetColumn(availableLabel, 2);
@@ -395,9 +393,8 @@ namespace MelvoZa.Views
             return null;
         }
 
-        private sealed partial class BusyTemplateLoader
+        private sealed class BusyTemplateLoader
         {
-            internal object[] parentValues;
             internal SucursalPage root;
 
             internal object LoadDataTemplate()
@@ -561,10 +558,9 @@ namespace MelvoZa.Views
 
         private sealed class AvailableTemplateLoader
         {
-            internal object[] parentValues;
             internal SucursalPage root;
 
-            internal object LoadDataTemplate() => root.LoadDataTemplate();
+            internal object LoadDataTemplate() => root.LoadAvailableTemplate();
         }
     }
 }
