@@ -5,7 +5,6 @@ using System.Reactive;
 using System.Reactive.Linq;
 using System.Threading.Tasks;
 using Autofac;
-using MelvoZa.Extensions;
 using MelvoZa.Interfaces;
 using MelvoZa.Models;
 using GarbeVex.Mobile.Managers;
@@ -25,7 +24,7 @@ namespace MelvoZa.ViewModels
 
         public ProfileViewModel(ISettingsService settingsService, ISettingsFactory settingsFactory, IDefaultsFactory defaultsFactory) : base(settingsService, settingsFactory, defaultsFactory)       
         {
-            ClienteAppProxy = (ClienteAppProxy)App.Container.Resolve<IClienteAppProxy>();
+            ClienteAppProxy = App.Container.Resolve<IClienteAppProxy>();
             Title = "Mi Perfil";
             Greeting = $"Bienvenida {App.Token.Fullname}";
 

@@ -43,7 +43,7 @@ namespace MelvoZa.ViewModels
         public ValidationHelper PasswordConfirmRule { get; }
         public RegisterViewModel(ISettingsService settingsService, ISettingsFactory settingsFactory, IDefaultsFactory defaultsFactory) : base(settingsService, settingsFactory, defaultsFactory)
         {
-            ClienteAppProxy = (ClienteAppProxy)App.Container.Resolve<IClienteAppProxy>();
+            ClienteAppProxy = App.Container.Resolve<IClienteAppProxy>();
             MinDate = new DateTime(1910, 1, 1);
             MaxDate = DateTime.Now.AddDays(-1);
             this.Birthdate = null;
@@ -54,8 +54,8 @@ namespace MelvoZa.ViewModels
                 {
                     try
                     {
-                        var mRegex = new Regex(@"^[a-zA-Z0-9.!#$%&'*+/=?^_`{|}~-]+@[a-zA-Z0-9](?:[a-zA-Z0-9-]{0,61}[a-zA-Z0-9])?(?:\.[a-zA-Z0-9](?:[a-zA-Z0-9-]{0,61}[a-zA-Z0-9])?)*$");
-                        return mRegex.Match(mail).Success;
+                        var emailRegex = new Regex(@"^[a-zA-Z0-9.!#$%&'*+/=?^_`{|}~-]+@[a-zA-Z0-9](?:[a-zA-Z0-9-]{0,61}[a-zA-Z0-9])?(?:\.[a-zA-Z0-9](?:[a-zA-Z0-9-]{0,61}[a-zA-Z0-9])?)*$");
+                        return emailRegex.Match(mail).Success;
                     }
                     catch (Exception)
                     {

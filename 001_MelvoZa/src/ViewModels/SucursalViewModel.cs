@@ -43,7 +43,7 @@ namespace MelvoZa.ViewModels
         }
         public SucursalViewModel(ISettingsService settingsService, ISettingsFactory settingsFactory, IDefaultsFactory defaultsFactory, IPlatformStuffService platformStuffService, SucursalData sucursalData) : base(settingsService, settingsFactory, defaultsFactory)
         {
-            SucursalProxy = (SucursalProxy)App.Container.Resolve<ISucursalProxy>();
+            SucursalProxy = App.Container.Resolve<ISucursalProxy>();
             GetSucursal = ReactiveCommand.CreateFromTask(GetSucursalAsync, this.WhenAnyValue(x => x.IsBusy, x => x.ShowingErrors, (isb, se) => !isb && !se));
             this.GetSucursal.IsExecuting.ToProperty(this, x => x.IsBusy, out isBusy);
             sucursal = GetSucursal.ToProperty(this, x => x.Sucursal, initialValue: default, scheduler: RxApp.MainThreadScheduler);

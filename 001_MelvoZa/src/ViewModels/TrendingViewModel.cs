@@ -1,6 +1,6 @@
 /*
  * Loads trending designs from the resolved ITrendingProxy through a ReactiveCommand. It exposes
- * the results two ways: the command's result as Tiempos, and a copy as TrendingItem objects in
+ * the results two ways: the command's result as Trendings, and a copy as TrendingItem objects in
  * Items. The command can run only while the view model is neither busy nor showing an error, and
  * its running state drives IsBusy. Any exception it throws is shown as an alert with Spanish
  * button text.
@@ -29,13 +29,13 @@ namespace MelvoZa.ViewModels
 
         public ReactiveCommand<Unit, List<TrendingManager.TrendingItemDto>> GetTrendings { get; }
 
-        public List<TrendingManager.TrendingItemDto> Tiempos => trends.Value;
+        public List<TrendingManager.TrendingItemDto> Trendings => trends.Value;
         public TrendingViewModel(ISettingsService settingsService, ISettingsFactory settingsFactory,
             IDefaultsFactory defaultsFactory, IPlatformStuffService platformStuffService) : base(settingsService, settingsFactory, defaultsFactory)
         {
 
 
-            TrendingProxy = (TrendingProxy)App.Container.Resolve<ITrendingProxy>();
+            TrendingProxy = App.Container.Resolve<ITrendingProxy>();
 
             // The canExecute stream is true only when IsBusy and ShowingErrors are both false, so
             // a second tap while a load runs does nothing.
@@ -46,9 +46,9 @@ namespace MelvoZa.ViewModels
             // above.
             GetTrendings.IsExecuting.ToProperty(this, x => x.IsBusy, out isBusy);
 
-            // Each successful result replaces Tiempos on the main thread, while a failed run
+            // Each successful result replaces Trendings on the main thread, while a failed run
             // leaves the previous list in place.
-            trends = GetTrendings.ToProperty(this, nameof(Tiempos), scheduler: RxApp.MainThreadScheduler);
+            trends = GetTrendings.ToProperty(this, nameof(Trendings), scheduler: RxApp.MainThreadScheduler);
 
             // Subscribing to ThrownExceptions keeps a failure out of ReactiveUI's default handler,
             // which would rethrow it.
@@ -68,7 +68,7 @@ namespace MelvoZa.ViewModels
         /// <summary>
         /// Rebuilds Items in place by clearing and refilling it, so bound views get
         /// collection-change events on the same instance. Each copy uses Comentarios as both Name
-        /// and Comentarios. The proxy's list is returned unchanged and becomes Tiempos.
+        /// and Comentarios. The proxy's list is returned unchanged and becomes Trendings.
         /// </summary>
         public async Task<List<TrendingManager.TrendingItemDto>> GetTrendingsAsync()
         {

@@ -24,8 +24,8 @@ namespace MelvoZa.Views
         public HelpPage()
         {
             InitializeComponent();
-            _settingsService = (SettingsService)App.Container.Resolve<ISettingsService>(); 
-            _settingsFactory = (SettingsFactory)App.Container.Resolve<ISettingsFactory>();
+            _settingsService = App.Container.Resolve<ISettingsService>(); 
+            _settingsFactory = App.Container.Resolve<ISettingsFactory>();
             ViewModel = (HelpViewModel)App.Container.Resolve<IHelpViewModel>();
 
             this.WhenActivated(disposables => {
@@ -49,10 +49,10 @@ namespace MelvoZa.Views
         protected override void OnAppearing()
         {
             base.OnAppearing();
-            var deviceHiet = App.ScreenHeight;
+            var screenHeight = App.ScreenHeight;
             var padding = Device.Idiom == TargetIdiom.Tablet ? 0 : 25;
-            var paddinVert = Device.Idiom == TargetIdiom.Tablet ? deviceHiet * .35 : deviceHiet * .45;
-            container.Padding = new Thickness(padding, paddinVert, padding, 0);
+            var verticalPadding = Device.Idiom == TargetIdiom.Tablet ? screenHeight * .35 : screenHeight * .45;
+            container.Padding = new Thickness(padding, verticalPadding, padding, 0);
         }
 
         void ToolbarItem_Clicked(object sender, System.EventArgs e)
@@ -62,9 +62,9 @@ namespace MelvoZa.Views
 
         private async Task SetAgreement()
         {
-            var tempSettings = _settingsFactory.GetSettings();
-            tempSettings.AgreedToTermsDate = DateTime.Now.ToString();
-            await _settingsService.CreateSetting(tempSettings);
+            var settings = _settingsFactory.GetSettings();
+            settings.AgreedToTermsDate = DateTime.Now.ToString();
+            await _settingsService.CreateSetting(settings);
         }
     }
 }
