@@ -129,8 +129,7 @@ namespace MelvoZa
 
         private void loadTermsPage()
         {
-            var t = Container.Resolve<IHelpPage>() as Page;
-            this.MainPage = t;
+            this.MainPage = Container.Resolve<IHelpPage>() as Page;
         }
 
         private void loadMainPage()
@@ -182,12 +181,12 @@ namespace MelvoZa
             await _settingsService.CheckSettings();
 
             // Get settings
-            ISettings _settings = await _settingsService.GetSettings();
+            ISettings settings = await _settingsService.GetSettings();
 
             // Save Settings in Global Settings Factory
             _settingsFactory = Container.Resolve<ISettingsFactory>();
 
-            _settingsFactory.SaveSettings((Settings)_settings);
+            _settingsFactory.SaveSettings((Settings)settings);
         }
 
         // Resolve Dependencies of Dependency Inversion
@@ -295,21 +294,20 @@ namespace MelvoZa
         {
             try
             {
-                ClienteAppService.SecurityTokenCustomer _Token = null;
+                ClienteAppService.SecurityTokenCustomer securityToken = null;
 
-                var t1 = SecureStorage.GetAsync("AccessToken");
-                string token = t1.Result;
+                string token = SecureStorage.GetAsync("AccessToken").Result;
 
                 if (!string.IsNullOrEmpty(token))
                 {
-                    _Token = new ClienteAppService.SecurityTokenCustomer();
-                    _Token.AccessToken = token;
-                    _Token.Fullname = SecureStorage.GetAsync("Fullname").Result;
-                    _Token.PhotoUrl = SecureStorage.GetAsync("PhotoUrl").Result;
+                    securityToken = new ClienteAppService.SecurityTokenCustomer();
+                    securityToken.AccessToken = token;
+                    securityToken.Fullname = SecureStorage.GetAsync("Fullname").Result;
+                    securityToken.PhotoUrl = SecureStorage.GetAsync("PhotoUrl").Result;
                     loggedIn = true;
                 }
 
-                return _Token;
+                return securityToken;
             }
             catch(Exception ex)
             {

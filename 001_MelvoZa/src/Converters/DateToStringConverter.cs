@@ -26,11 +26,11 @@ namespace MelvoZa.Converters
 
             var message = string.Empty;
 
-            if (value.GetType().Name == nameof(DateTime) && DateTime.TryParse(value.ToString(), out DateTime resutDate))
+            if (value.GetType().Name == nameof(DateTime) && DateTime.TryParse(value.ToString(), out DateTime resultDate))
             {
                 // Full month name, two-digit day and four-digit year, formatted in the current
                 // thread culture rather than the culture argument.
-                message = resutDate.ToString("MMMM dd, yyyy");
+                message = resultDate.ToString("MMMM dd, yyyy");
             }
             else if(value.GetType().Name == nameof(Int32) && int.TryParse(value.ToString(), out int result))
             {

@@ -61,9 +61,7 @@ namespace MelvoZa.Repositories
         public async Task<T> Get<T>(string name)
         {
             BlobCache.ApplicationName = defaultsFactory.GetAppName();
-            var erg = await BlobCache.UserAccount.GetObject<T>(name);
-
-            return erg;
+            return await BlobCache.UserAccount.GetObject<T>(name);
         }
 
         /// <summary>
@@ -72,9 +70,7 @@ namespace MelvoZa.Repositories
         public async Task<IEnumerable<T>> GetAll<T>()
         {
             BlobCache.ApplicationName = defaultsFactory.GetAppName();
-            var erg = await BlobCache.UserAccount.GetAllObjects<T>();
-
-            return erg;
+            return await BlobCache.UserAccount.GetAllObjects<T>();
         }
     }
 }

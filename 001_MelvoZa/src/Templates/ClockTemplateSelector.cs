@@ -15,9 +15,9 @@ namespace MelvoZa.Templates
 
         protected override DataTemplate OnSelectTemplate(object item, BindableObject container)
         {
-            var erg = item as ManicuristaItem;
+            var manicurista = item as ManicuristaItem;
 
-            return erg.IsBusy ? BusyTemplate : AvailableTemplate;
+            return manicurista.IsBusy ? BusyTemplate : AvailableTemplate;
         }
     }
 }

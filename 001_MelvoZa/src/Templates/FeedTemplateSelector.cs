@@ -14,8 +14,8 @@ namespace MelvoZa.Templates
 
         protected override DataTemplate OnSelectTemplate(object item, BindableObject container)
         {
-            var item2Test = item as Feedback;
-            return item2Test.AllowDelete ? CustomerFeedTemplate : MidevexFeedTemplate;
+            var feedback = item as Feedback;
+            return feedback.AllowDelete ? CustomerFeedTemplate : MidevexFeedTemplate;
         }
     }
 }

@@ -19,8 +19,6 @@ namespace MelvoZa.Templates
 		public LabelForReactive(Style lblStyle)
 		{
 
-			var settings = App.Container.Resolve<IDefaultsFactory>();
-
 			ViewModel = (MenuObject) BindingContext;
 
 			lbl = new Label

@@ -30,8 +30,6 @@ namespace MelvoZa.ViewModels
 
         private void SetItems()
         {
-            Color cmdTextColor = defaultsFactory.GetSideMenuTextColor();
-
             _items = _items ?? new ObservableCollection<ProductItem>();           
             
             _items.Clear();
