@@ -122,16 +122,16 @@ namespace MelvoZa.ViewModels
         {
           
             // The second argument is always an empty string.
-            bool token = await ClienteAppProxy.PassChange(Email, "",Password,VerificarionCode);
+            bool changed = await ClienteAppProxy.PassChange(Email, "",Password,VerificarionCode);
             // A false result skips both the confirmation and the ShowLogin message.
-            if (token)
+            if (changed)
             {
                 await UserDialogs.Instance.AlertAsync("La constraseña ha sido actualizada. Ahora ya puedes iniciar sesion con tus credenciales.", "Cambio de constraseña", "Aceptar");
                 // Subscribers get this view model and the result, and only after the confirmation
                 // alert is closed.
-                MessagingCenter.Send<IBaseViewModel, bool>(this, "ShowLogin", token);
+                MessagingCenter.Send<IBaseViewModel, bool>(this, "ShowLogin", changed);
             }
-            return token;
+            return changed;
         }
 
         

@@ -29,7 +29,7 @@ namespace MelvoZa.ViewModels
         {
             SucursalProxy = App.Container.Resolve<ISucursalProxy>();
 
-            GetTiempos = ReactiveCommand.CreateFromTask(GetTrabajoAsync, this.WhenAnyValue(
+            GetTiempos = ReactiveCommand.CreateFromTask(GetTiemposAsync, this.WhenAnyValue(
                 x => x.IsBusy,
                 x => x.ShowingErrors,
                 (isb, se) => !isb && !se));
@@ -51,14 +51,14 @@ namespace MelvoZa.ViewModels
             RazaAddress = "Av. Tercera 300 Col. Sur";
             RazaAddress2 = "C.P. 00003, Ciudad Ejemplo";
         }
-        public async Task<List<SucursalTime>> GetTrabajoAsync()
+        public async Task<List<SucursalTime>> GetTiemposAsync()
         {
-            List<SucursalTime> tim = await SucursalProxy.GetSucursalesTime();
+            List<SucursalTime> sucursalTimes = await SucursalProxy.GetSucursalesTime();
 
-            Vicente = tim.First(st => st.Nombre == "MileNex Bar - Suc. Vicente");
-            Raza = tim.First(st => st.Nombre == "MileNex Bar - Suc. Raza");
-            Paseo = tim.First(st => st.Nombre == "MileNex Bar");
-            return tim;
+            Vicente = sucursalTimes.First(st => st.Nombre == "MileNex Bar - Suc. Vicente");
+            Raza = sucursalTimes.First(st => st.Nombre == "MileNex Bar - Suc. Raza");
+            Paseo = sucursalTimes.First(st => st.Nombre == "MileNex Bar");
+            return sucursalTimes;
         }
         public SucursalManager.SucursalTime Paseo
         {

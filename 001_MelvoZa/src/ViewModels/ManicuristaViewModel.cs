@@ -14,7 +14,6 @@ using Autofac;
 using Syncfusion.XForms.Buttons;
 using FFImageLoading.Forms;
 using FFImageLoading.Transformations;
-using MelvoZa.Utilities;
 using GarbeVex.Mobile.Managers.SucursalManager;
 
 namespace MelvoZa.ViewModels
@@ -26,8 +25,8 @@ namespace MelvoZa.ViewModels
         private IManicuristaProxy ManicuristaProxy;
 
 
-        public delegate void CalcListViewHeigthHandler2(object sender, int itemsCount);
-        public event CalcListViewHeigthHandler2 CalcListViewHeigth;
+        public delegate void CalcListViewHeigthHandler(object sender, int itemsCount);
+        public event CalcListViewHeigthHandler CalcListViewHeigth;
 
         public ReactiveCommand<Unit, ManicuristaManager.PerfilManicurista> GetManicurista { get; }
         private readonly ObservableAsPropertyHelper<ManicuristaManager.PerfilManicurista> manicurista;
@@ -61,8 +60,8 @@ namespace MelvoZa.ViewModels
                 ShowingErrors = false;
             });
             //Timer, while the page is on screen
-            var refreshDataTimer = TimeSpan.FromSeconds(30);
-            this.WhenActivated(disposables => Observable.Timer(refreshDataTimer, refreshDataTimer).Select((time) =>
+            var refreshInterval = TimeSpan.FromSeconds(30);
+            this.WhenActivated(disposables => Observable.Timer(refreshInterval, refreshInterval).Select((time) =>
             {
                 return Unit.Default;
             }).ObserveOn(RxApp.MainThreadScheduler).InvokeCommand(this, x => x.GetManicurista).DisposeWith(disposables));
@@ -81,9 +80,9 @@ namespace MelvoZa.ViewModels
         public async Task<ManicuristaManager.PerfilManicurista> GetManicuristaAsync()
         {
            
-            var r = await ManicuristaProxy.GetManicurista(CurrentManicurista.Id, CurrentManicurista.SessionManicuristaId);
-            CalcListViewHeigth?.Invoke(this, r.Portafolio.Count);
-            return r;
+            var perfil = await ManicuristaProxy.GetManicurista(CurrentManicurista.Id, CurrentManicurista.SessionManicuristaId);
+            CalcListViewHeigth?.Invoke(this, perfil.Portafolio.Count);
+            return perfil;
         }
         public ManicuristaItem CurrentManicurista
         {

@@ -31,8 +31,8 @@ namespace MelvoZa.ViewModels
             {
                 try
                 {
-                    var Emailvalido = new Regex(@"^[a-zA-Z0-9.!#$%&'*+/=?^_`{|}~-]+@[a-zA-Z0-9](?:[a-zA-Z0-9-]{0,61}[a-zA-Z0-9])?(?:\.[a-zA-Z0-9](?:[a-zA-Z0-9-]{0,61}[a-zA-Z0-9])?)*$");
-                    return Emailvalido.Match(mail).Success;
+                    var emailRegex = new Regex(@"^[a-zA-Z0-9.!#$%&'*+/=?^_`{|}~-]+@[a-zA-Z0-9](?:[a-zA-Z0-9-]{0,61}[a-zA-Z0-9])?(?:\.[a-zA-Z0-9](?:[a-zA-Z0-9-]{0,61}[a-zA-Z0-9])?)*$");
+                    return emailRegex.Match(mail).Success;
                 }
                 catch (Exception)
                 {
@@ -104,8 +104,8 @@ namespace MelvoZa.ViewModels
         public ReactiveCommand<Unit, Unit> RecoveryCommand { get; private set; }
         private async Task<Unit> Recovery()
         {
-            var Res = await this.ClienteAppProxy.PassRecovery(this.Correo);
-            MessagingCenter.Send<IRecoveryViewModel, bool>(this, "RecoveryResult", Res);
+            var sent = await this.ClienteAppProxy.PassRecovery(this.Correo);
+            MessagingCenter.Send<IRecoveryViewModel, bool>(this, "RecoveryResult", sent);
 
 
             return Unit.Default;
