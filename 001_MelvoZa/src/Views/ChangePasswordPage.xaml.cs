@@ -72,13 +72,13 @@ namespace MelvoZa.Views
         private void StackLayout_SizeChanged(object sender, System.EventArgs e)
         {
             var stack = sender as StackLayout;
-            int design = Device.Idiom == TargetIdiom.Phone ? 40 : 80;
+            int padding = Device.Idiom == TargetIdiom.Phone ? 40 : 80;
             if (stack.Width > 0)
             {
-                int fontSize = 21;
-                lbTitle.FontSize = (stack.Width - design) / fontSize;
-                fontSize = 30;
-                Greetings.FontSize = (stack.Width - design) / fontSize;
+                int divisor = 21;
+                lbTitle.FontSize = (stack.Width - padding) / divisor;
+                divisor = 30;
+                Greetings.FontSize = (stack.Width - padding) / divisor;
             }
         }
     }

@@ -165,13 +165,11 @@ namespace MelvoZa.Views
                 VicenteAddresLabel2.FontSize = ((gd.Width - pad) / div);
                 RazaAddresLabel.FontSize = ((gd.Width - pad) / div);
                 RazaAddresLabel2.FontSize = ((gd.Width - pad) / div);
-                div = 3;
-                pad = Device.Idiom == TargetIdiom.Phone ? 50 : 140;
             }
             double gdH = gd.Height;
-            ren1.Padding = new Thickness(5, gdH*0.10, 5, gdH*0.35);
-            ren2.Padding = new Thickness(5, gdH*0.45, 5, gdH*0.03);
-            ren3.Padding = new Thickness(5, gdH*0.10, 5, gdH*0.35);
+            PaseoGrid.Padding = new Thickness(5, gdH*0.10, 5, gdH*0.35);
+            RazaGrid.Padding = new Thickness(5, gdH*0.45, 5, gdH*0.03);
+            VicenteGrid.Padding = new Thickness(5, gdH*0.10, 5, gdH*0.35);
             footer.HeightRequest = gd.Height;
         }
 

@@ -65,12 +65,12 @@ namespace MelvoZa.Views
                     BackgroundColor = ViewModel.defaultsFactory.GetSideMenuColor()
                 };
 
-                TapGestureRecognizer helpRecguiser = new TapGestureRecognizer();
-                helpRecguiser.Tapped += async (s, e) =>
+                TapGestureRecognizer helpRecognizer = new TapGestureRecognizer();
+                helpRecognizer.Tapped += async (s, e) =>
                 {
                     MessagingCenter.Send<MenuPage>(this, "ShowHelp");
                 };
-                helpImage.GestureRecognizers.Add(helpRecguiser);
+                helpImage.GestureRecognizers.Add(helpRecognizer);
 
                 this.WhenActivated(disposables =>
                 {
@@ -83,10 +83,10 @@ namespace MelvoZa.Views
                     }
                 });
 
-                var stacklayout = new StackLayout() { BackgroundColor = ViewModel.defaultsFactory.GetSideMenuColor(), Padding = new Thickness(10, 40, 10, 0) };
-                stacklayout.Children.Add(listView);
-                stacklayout.Children.Add(helpImage);
-                Content = stacklayout;
+                var menuLayout = new StackLayout() { BackgroundColor = ViewModel.defaultsFactory.GetSideMenuColor(), Padding = new Thickness(10, 40, 10, 0) };
+                menuLayout.Children.Add(listView);
+                menuLayout.Children.Add(helpImage);
+                Content = menuLayout;
             }
         }
 	}

@@ -70,7 +70,7 @@ namespace MelvoZa.Views
                 lbTitle.FontSize = (stackLayout.Width - pad) / div;
             }
         }
-        #region SolÌcitud - Acciones
+        #region Solicitud - Acciones
         public async void SwitchView(System.IO.Stream file)
         {
             var imagePage = (ImageEditorPage)App.Container.Resolve<IImageEditorPage>();
@@ -102,7 +102,7 @@ namespace MelvoZa.Views
 
 
             this.WhenAnyValue(view => view.ViewModel.GetPurchaseCommand)
-                .Select((ReactiveCommand<Unit, GarbeVex.Mobile.Managers.ClienteAppService.CustomerPurchase> cmd) => Unit.Default)
+                .Select(cmd => Unit.Default)
                 .InvokeCommand(ViewModel.GetPurchaseCommand)
                 .DisposeWith(disposables);
         }
@@ -111,8 +111,7 @@ namespace MelvoZa.Views
             PromptResult pro = await UserDialogs.Instance.PromptAsync("Escribe tus comentarios", "Agregar Comentarios", "Enviar", "Cancelar");
             if (pro.Ok)
             {
-                string txt = pro.Value;
-                await ViewModel.AddFeedCommand.Execute(txt);
+                await ViewModel.AddFeedCommand.Execute(pro.Value);
             }
         }
         private DataTemplate CreateFeedTemplate()
@@ -212,7 +211,7 @@ namespace MelvoZa.Views
             return new Frame
             {
                 CornerRadius = 10f,
-                BackgroundColor = new Color(0.7098039388656616, 0.7019608020782471, 0.8549019694328308, 1d),
+                BackgroundColor = Color.FromRgb(181, 179, 218),
                 Margin = new OnIdiom<Thickness>
                 {
                     Phone = new Thickness(40, 0, 5, 0),
@@ -231,7 +230,7 @@ namespace MelvoZa.Views
         {
             var frame = new Frame
             {
-                BackgroundColor = new Color(0.772549033164978, 0.929411768913269, 0.7450980544090271, 1d),
+                BackgroundColor = Color.FromRgb(197, 237, 190),
                 HorizontalOptions = LayoutOptions.FillAndExpand,
                 VerticalOptions = LayoutOptions.FillAndExpand,
                 CornerRadius = new OnIdiom<float> { Phone = 5f, Tablet = 10f },

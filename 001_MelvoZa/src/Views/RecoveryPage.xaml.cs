@@ -74,14 +74,14 @@ namespace MelvoZa.Views
         {
             StackLayout stack = sender as StackLayout;
 
-            int sizeDivisor = Xamarin.Forms.Device.Idiom == TargetIdiom.Phone ? 50 : 100;
+            int padding = Xamarin.Forms.Device.Idiom == TargetIdiom.Phone ? 50 : 100;
 
             if (stack.Width > 0)
             {
-                int fonttitle = 14;
-                lbTitle.FontSize = (stack.Width - sizeDivisor) / fonttitle;
-                fonttitle = 25;
-                Greetings.FontSize = (stack.Width - sizeDivisor) / fonttitle;
+                int divisor = 14;
+                lbTitle.FontSize = (stack.Width - padding) / divisor;
+                divisor = 25;
+                Greetings.FontSize = (stack.Width - padding) / divisor;
             }
 
         }
