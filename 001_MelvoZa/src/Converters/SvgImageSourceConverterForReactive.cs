@@ -47,16 +47,15 @@ namespace MelvoZa.Converters
         public object ConvertFromInvariantString(string value)
         {
             var converter = new FFImageLoading.Forms.ImageSourceConverter();
-            var source = value;
 
             // Blank text gives null, which TryConvert still reports as success.
-            if (string.IsNullOrWhiteSpace(source))
+            if (string.IsNullOrWhiteSpace(value))
                 return null;
 
             // Always converted through FFImageLoading first, so the SVG wrapper receives an
             // already built source.
             var imageSource = converter.ConvertFromInvariantString(value) as ImageSource;
-            if (source.IsSvgFileUrl() || source.IsSvgDataUrl())
+            if (value.IsSvgFileUrl() || value.IsSvgDataUrl())
                 return new SvgImageSource(imageSource, 0, 0);
 
             return imageSource;

@@ -59,9 +59,9 @@ namespace MelvoZa.Views
 
         private void ViewModel_CalcListViewHeigth(object sender, int itemsCount)
         {
-            var SubItemHeight = Device.Idiom == TargetIdiom.Phone ? 100 : 200;
-            var NumRows = (itemsCount / 2) + itemsCount % 2;
-            Lista.HeightRequest = NumRows * SubItemHeight;
+            var itemHeight = Device.Idiom == TargetIdiom.Phone ? 100 : 200;
+            var rows = (itemsCount / 2) + itemsCount % 2;
+            Lista.HeightRequest = rows * itemHeight;
         }
 
         string ConvertTimeSpan(TimeSpan tiempo, string format)
