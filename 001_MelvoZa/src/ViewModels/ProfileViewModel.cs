@@ -31,7 +31,6 @@ namespace MelvoZa.ViewModels
             GetProfileCommand = ReactiveCommand.CreateFromTask<Unit, CustomerProfile>(_ => GetProfileAsync(), this.WhenAnyValue(x => x.IsBusy, (bool isb) => !isb));
 
             GetProfileCommand.ToPropertyEx(this, x => x.Profile);
-            GetProfileCommand.IsExecuting.ToProperty(this, x => x.IsBusy, out isBusy);
 
             GetProfileCommand.ThrownExceptions.Subscribe(async ex =>
             {
@@ -49,8 +48,6 @@ namespace MelvoZa.ViewModels
             });
 
             UploadPhotoCommand = ReactiveCommand.CreateFromTask<System.IO.Stream, bool>(stream => UploadPhotoAsync(stream), this.WhenAnyValue(x => x.IsBusy, (bool isb) => !isb));
-
-            UploadPhotoCommand.IsExecuting.ToProperty(this, x => x.IsBusy, out isBusy);
 
             UploadPhotoCommand.Where(result => result).Select(cmd => Unit.Default).ObserveOn(RxApp.MainThreadScheduler).InvokeCommand(GetProfileCommand);
 

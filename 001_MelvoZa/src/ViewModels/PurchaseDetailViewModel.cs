@@ -37,9 +37,6 @@ namespace MelvoZa.ViewModels
             this.GetPurchaseCommand
                 .ToPropertyEx(this, x => x.Purchase, null);
 
-            this.GetPurchaseCommand.IsExecuting
-                .ToProperty(this, x => x.IsBusy, out isBusy);
-
             this.GetPurchaseCommand.ThrownExceptions
               .Subscribe(async ex =>
               {

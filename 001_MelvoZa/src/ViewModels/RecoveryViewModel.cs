@@ -53,9 +53,6 @@ namespace MelvoZa.ViewModels
                 this.WhenAnyValue(x => x.ValidLogin, x => x.IsValidated, (valid, validated) => valid && validated));
 
 
-            this.RecoveryCommand.IsExecuting
-                .ToProperty(this, x => x.IsBusy, out isBusy);
-
             // handle completion
             this.RecoveryCommand.IsExecuting
                 .Skip(1)
